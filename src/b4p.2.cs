@@ -1,8 +1,5 @@
 using System;
 using System.Drawing;
-using Dbasic.BasicSupport;
-using Dbasic.StandardLibrary;
-using Dbasic.TargetSupport;
 using Dbasic;
 using Dbasic.EnhancedControls;
 using System.Windows.Forms;

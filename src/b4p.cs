@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Dbasic.EnhancedControls;
 
 namespace Dbasic
 {
@@ -10,6 +11,7 @@ namespace Dbasic
     {
         public const double fixX = 1.0;
         public const double fixY = 1.0;
+        public const double scaleX = fixX;
 
         public EnhancedControls.CEnhancedForm mainForm;
         public EnhancedControls.CEnhancedForm shownForm;
@@ -52,7 +54,7 @@ namespace Dbasic
         //┌────────────────────────┐
         //│main_(Internal) Variables│
         //└────────────────────────┘
-        public static System.Globalization.CultureInfo cul;
+        public static System.Globalization.CultureInfo cul = System.Globalization.CultureInfo.InvariantCulture;
         private object var__main_shapes;//main.shapes
         private object var__main_images;//main.images
         private object var__main_language;//main.language

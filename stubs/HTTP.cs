@@ -1,0 +1,77 @@
+// Stand-in for the HTTP library over System.Net: a request whose body is written to GetStream()
+// and sent by GetAsyncResponse(), and a response whose text GetAsyncString() reads. Both raise
+// their event on the thread that started them (the program's UI thread).
+using System;
+using System.IO;
+using System.Net;
+using System.Threading;
+
+namespace HTTP
+{
+    public class WebRequest
+    {
+        private string url;
+        private MemoryStream body = new MemoryStream();
+        public string Method = "GET";
+        public string ContentType;
+        //The HTTP status code, or 0 when the request could not be sent
+        public int ResponseCode;
+        public System.Net.WebResponse AsyncResponse;
+        public event EventHandler Response;
+
+        public WebRequest(string url)
+        {
+            this.url = url;
+        }
+
+        public Stream GetStream()
+        {
+            return body;
+        }
+
+        public void GetAsyncResponse()
+        {
+            SynchronizationContext context = SynchronizationContext.Current ?? new SynchronizationContext();
+            byte[] data = body.ToArray();
+            ThreadPool.QueueUserWorkItem(delegate
+            {
+                try
+                {
+                    HttpWebRequest request = (HttpWebRequest)System.Net.WebRequest.Create(url);
+                    request.Method = Method;
+                    request.ContentType = ContentType;
+                    if (data.Length > 0)
+                    {
+                        using (Stream stream = request.GetRequestStream()) stream.Write(data, 0, data.Length);
+                    }
+                    AsyncResponse = request.GetResponse();
+                    ResponseCode = (int)((HttpWebResponse)AsyncResponse).StatusCode;
+                }
+                catch (WebException e)
+                {
+                    AsyncResponse = e.Response;
+                    ResponseCode = e.Response == null ? 0 : (int)((HttpWebResponse)e.Response).StatusCode;
+                }
+                context.Post(delegate { if (Response != null) Response(this, EventArgs.Empty); }, null);
+            });
+        }
+    }
+
+    public class WebResponse
+    {
+        public System.Net.WebResponse Value;
+        public string AsyncString;
+        public event EventHandler Stream;
+
+        public void GetAsyncString()
+        {
+            SynchronizationContext context = SynchronizationContext.Current ?? new SynchronizationContext();
+            ThreadPool.QueueUserWorkItem(delegate
+            {
+                using (StreamReader reader = new StreamReader(Value.GetResponseStream())) AsyncString = reader.ReadToEnd();
+                Value.Close();
+                context.Post(delegate { if (Stream != null) Stream(this, EventArgs.Empty); }, null);
+            });
+        }
+    }
+}
