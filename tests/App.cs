@@ -24,9 +24,11 @@ public class App : IDisposable
         CEnhancedObject.program = null;
         thread = new Thread(() => new b4p(new string[0]));
         thread.SetApartmentState(ApartmentState.STA);
+        thread.IsBackground = true;
         thread.Start();
-        Wait(() => { CheckNoError(); b4p p = CEnhancedObject.program; return p != null && p.mainForm != null && p.mainForm.Visible; });
+        Wait(() => { CheckNoError(); b4p p = CEnhancedObject.program; return p != null && p.mainForm != null && p.mainForm.IsHandleCreated; });
         Program = CEnhancedObject.program;
+        Do(() => { }); // returns once the message loop runs, after the start
     }
 
     public static void Wait(Func<bool> done, int seconds = 15)
