@@ -17,6 +17,7 @@ public class App : IDisposable
     public static readonly System.Globalization.CultureInfo Invariant = System.Globalization.CultureInfo.InvariantCulture;
     public b4p Program;
     Thread thread;
+    IAsyncResult pending;
 
     public App(bool fresh = true)
     {
@@ -50,8 +51,8 @@ public class App : IDisposable
     // Runs an action on the UI thread; returns when it ends or when it opens a dialog.
     public void Do(Action action)
     {
-        IAsyncResult result = Program.mainForm.BeginInvoke(action);
-        Wait(() => result.IsCompleted || OpenDialog() != null);
+        pending = Program.mainForm.BeginInvoke(action);
+        Wait(() => pending.IsCompleted || OpenDialog() != null);
         CheckNoError();
     }
 
@@ -92,7 +93,9 @@ public class App : IDisposable
     {
         Wait(() => OpenDialog() != null);
         Form dialog = OpenDialog();
-        return dialog.Text + ": " + Close(dialog);
+        string shown = dialog.Text + ": " + Close(dialog);
+        Wait(() => pending.IsCompleted);
+        return shown;
     }
 
     // Done: ends the program as the user does.
