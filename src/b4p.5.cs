@@ -209,9 +209,9 @@ var__main_i="0";
 var__main_for_5_finish=((ArrayList)(htControls["__main_langfiles"])).Count-1;
 var__main_for_5_step=((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0);
 while((var__main_for_5_step<=var__main_for_5_finish)) {
-this.var__main_path=((ArrayList)(htControls["__main_langfiles"]))[(int)(((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0))].ToString().Split(("\\").ToCharArray());
+this.var__main_path=((ArrayList)(htControls["__main_langfiles"]))[(int)(((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0))].ToString().Split(("\\/").ToCharArray());
 {
-// Keeps only the file name after the last backslash, then strips ".lng" from it to get the
+// Keeps only the file name after the last backslash or slash, then strips ".lng" from it to get the
 // language name.
 var __tempVal402=((string[])(var__main_path))[(int)(((((Array)(var__main_path)).GetLength(0))-1))];
 var__main_a=__tempVal402==null?"":__tempVal402;

@@ -46,7 +46,7 @@ public class App : IDisposable
 
     public T Get<T>(Func<T> read) { return (T)Program.mainForm.Invoke(read); }
 
-    public string Text(string name) { return Get(() => ((Control)Control(name)).Text); }
+    public string Text(string name) { return Get(() => Control(name) is MenuItem ? ((MenuItem)Control(name)).Text : ((Control)Control(name)).Text); }
 
     // Runs an action on the UI thread; returns when it ends or when it opens a dialog.
     public void Do(Action action)
