@@ -1,10 +1,12 @@
 // Stand-in for the HTTP library over System.Net: a request whose body is written to GetStream()
 // and sent by GetAsyncResponse(), and a response whose text GetAsyncString() reads. Both raise
-// their event on the thread that started them (the program's UI thread).
+// their event on the thread that started them (the program's UI thread), through a control made
+// there.
 using System;
 using System.IO;
 using System.Net;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace HTTP
 {
@@ -31,7 +33,7 @@ namespace HTTP
 
         public void GetAsyncResponse()
         {
-            SynchronizationContext context = SynchronizationContext.Current ?? new SynchronizationContext();
+            Control caller = Caller();
             byte[] data = body.ToArray();
             ThreadPool.QueueUserWorkItem(delegate
             {
@@ -52,8 +54,21 @@ namespace HTTP
                     AsyncResponse = e.Response;
                     ResponseCode = e.Response == null ? 0 : (int)((HttpWebResponse)e.Response).StatusCode;
                 }
-                context.Post(delegate { if (Response != null) Response(this, EventArgs.Empty); }, null);
+                Raise(caller, delegate { if (Response != null) Response(this, EventArgs.Empty); });
             });
+        }
+
+        //A control made on the calling thread, to raise an event back on that thread
+        internal static Control Caller()
+        {
+            Control caller = new Control();
+            IntPtr handle = caller.Handle;
+            return caller;
+        }
+
+        internal static void Raise(Control caller, MethodInvoker raise)
+        {
+            caller.BeginInvoke(new MethodInvoker(delegate { caller.Dispose(); raise(); }));
         }
     }
 
@@ -65,12 +80,12 @@ namespace HTTP
 
         public void GetAsyncString()
         {
-            SynchronizationContext context = SynchronizationContext.Current ?? new SynchronizationContext();
+            Control caller = WebRequest.Caller();
             ThreadPool.QueueUserWorkItem(delegate
             {
                 using (StreamReader reader = new StreamReader(Value.GetResponseStream())) AsyncString = reader.ReadToEnd();
                 Value.Close();
-                context.Post(delegate { if (Stream != null) Stream(this, EventArgs.Empty); }, null);
+                WebRequest.Raise(caller, delegate { if (Stream != null) Stream(this, EventArgs.Empty); });
             });
         }
     }

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -15,9 +17,25 @@ public class App : IDisposable
 {
     public static readonly string Dir = Application.StartupPath;
     public static readonly System.Globalization.CultureInfo Invariant = System.Globalization.CultureInfo.InvariantCulture;
+    // The web servers' stand-in is reached as a proxy, on a port that is free when the tests start.
+    public static readonly int ProxyPort = FreePort();
     public b4p Program;
     Thread thread;
     IAsyncResult pending;
+
+    static App()
+    {
+        Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + ProxyPort);
+    }
+
+    static int FreePort()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
 
     public App(bool fresh = true)
     {
