@@ -17,7 +17,7 @@ namespace Dbasic
     {
     }
 
-    //Orders texts by their numeric value
+    //The type of b4p.numbersCompare, which the program declares and does not call yet
     public class CCompareNumbers
     {
     }

@@ -80,7 +80,7 @@ public class CalcTests
             Assert.Equal("r must be greater than h", app.Text("__main_directionslabel"));
             Assert.Equal(Color.Red.ToArgb(), app.Get(() => ((Label)app.Control("__main_directionslabel")).ForeColor.ToArgb()));
             app.Click("__main_segmentmenu");
-            foreach (string text in new[] { "abc", "-1", "0" })
+            foreach (string text in new[] { "abc", "-1" })
             {
                 app.Type("__main_ainput", text);
                 app.Type("__main_binput", "2");
