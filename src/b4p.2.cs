@@ -528,8 +528,8 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
             try
                {
                // The check looks for a fixed English phrase in the reply. IndexOf returns -1 when
-               // the phrase is missing, but > 0 also treats a match at position 0 as success.
-               if (System.Convert.ToDouble(this.__main_response.AsyncString.IndexOf("problem sending your request", 0)) > 0d)
+               // the phrase is missing, so a match anywhere, position 0 included, is a failure.
+               if (System.Convert.ToDouble(this.__main_response.AsyncString.IndexOf("problem sending your request", 0)) >= 0d)
                   {
                   this.__main_sendlabel.Text = this.__main_lang("Message could not be sent");
                   }

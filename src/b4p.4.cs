@@ -962,8 +962,8 @@ else
 // count.
 if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
 {__main_defaultlabels("true");
-// Rejects n below 2 before n is used as a divisor of π.
-if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<(2))))
+// Rejects n of 2 or below before n is used as a divisor of π.
+if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))))
 {__main_invalidinput("n "+__main_lang("must be greater than")+" 2");
 return "";
 }
@@ -991,7 +991,7 @@ var__main_calculationperformed="true"
 }
 else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
 {__main_defaultlabels("true");
-if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<(2))))
+if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))))
 {__main_invalidinput("n "+__main_lang("must be greater than")+" 2");
 return "";
 }
@@ -1023,7 +1023,7 @@ var__main_calculationperformed="true"
 }
 else if((bool)((var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
 {__main_defaultlabels("true");
-if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<(2))))
+if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))))
 {__main_invalidinput("n "+__main_lang("must be greater than")+" 2");
 return "";
 }
@@ -1344,7 +1344,7 @@ if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Pa
 {__main_invalidinput("");
 return "";
 }
-result=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))-(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
+result=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))+(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=((Math.Sqrt(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 __main_cinput.Text=result;
 __main_cinput.ForeColor=(Color.FromArgb(-16776961));

@@ -161,12 +161,11 @@ var__main_notificationimage_6.AddEvents();
 ((CEnhancedImage)(htControls["__main_notificationimage"])).BringToFront();
 }
 // An id of a single space is taken as never assigned. A new one is built from the current time as
-// yyMMdd followed by hhmmss, 12 digits in all. Because hh is a 12-hour clock, a morning and an
-// afternoon time with the same digits give the same id.
+// yyMMdd followed by HHmmss on a 24-hour clock, 12 digits in all.
 if (LCompareEqual(var__main_idno," ")){
 var__main_date=(DateTime.Now.Ticks).ToString(b4p.cul);
 dateFormat="yymmdd".ToLower(cul).Replace("m","M");
-timeFormat="hhmmss".Replace("M","m").Replace("S","s").Replace("T","t");
+timeFormat="HHmmss".Replace("M","m").Replace("S","s").Replace("T","t");
 var__main_idno=(new DateTime((long)((((var__main_date!="")?double.Parse(var__main_date,b4p.cul):0)))).ToString(dateFormat,b4p.cul)+new DateTime((long)((((var__main_date!="")?double.Parse(var__main_date,b4p.cul):0)))).ToString(timeFormat,b4p.cul));
 }
 __main_lang_read(var__main_langselected);
@@ -196,8 +195,9 @@ double var__main_for_5_finish;
 double var__main_for_5_step;
 string var__main_5=null;
 try{
-// Slot 0 of the combobox is always English. A file found at list position i is therefore selected
-// at index i+1. If no .lng files exist, the loop never runs and English stays selected.
+// Slot 0 of the combobox is always English, so an English file is not added again. The saved
+// language is selected at the index where its name stands. If no .lng files exist, the loop never
+// runs and English stays selected.
 var__main_langindex="0";
 this.var__main_ignorelang="true";
 ((ArrayList)(htControls["__main_langfiles"])).Clear();
@@ -222,7 +222,7 @@ if (!LCompareEqual(var__main_splitreport1,"English")){
 __main_langcombobox.Items.Add(var__main_splitreport1);
 }
 if (CompareEqual(var__main_langselected,var__main_splitreport1)==true){
-var__main_langindex=(((((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0))+1)).ToString(b4p.cul);
+var__main_langindex=__main_langcombobox.Items.IndexOf(var__main_splitreport1).ToString(b4p.cul);
 }
 var__main_5=(var__main_for_5_step+=1).ToString(b4p.cul);
 var__main_i=var__main_5;

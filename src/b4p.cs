@@ -481,7 +481,7 @@ namespace Dbasic
                 //Convert&
                 var__main_replaceme = var__main_replaceme.Replace("\r\n", "%0D");
                 var__main_replaceme = var__main_replaceme.Replace("&", "%26");
-                var__main_replaceme = var__main_replaceme.Replace("+", "%C5");
+                var__main_replaceme = var__main_replaceme.Replace("+", "%2B");
                 return var__main_replaceme;
             }
             catch (Exception e) { ShowError(e, "__main_replacesendchars"); return ""; }
@@ -812,7 +812,7 @@ namespace Dbasic
                 var__main__lang_lngfile = var__main_langsel + ".lng";
                 if (System.IO.File.Exists(System.IO.Path.Combine(b4pdir, var__main__lang_lngfile)).ToString(cul).ToLower(cul) == "true")
                 {
-                    htStreams.Add("_main_c1", new CStreamReader(System.IO.Path.Combine(b4pdir, var__main__lang_lngfile), System.Text.Encoding.ASCII));
+                    htStreams.Add("_main_c1", new CStreamReader(System.IO.Path.Combine(b4pdir, var__main__lang_lngfile), System.Text.Encoding.UTF8));
 
                     // The file is read line by line and a null from ReadLine is turned into the
                     // "@eof@" marker, so a file whose text line is literally "@eof@" also ends the
@@ -866,8 +866,7 @@ namespace Dbasic
                     }
 
                     // The reader is closed and removed from htStreams so the key "_main_c1" is
-                    // free for the next call; htStreams.Add would throw on a duplicate key if a
-                    // previous read had failed before this point.
+                    // free for the next call, where htStreams.Add would throw on a duplicate key.
                     if (htStreams.Contains("_main_c1"))
                     {
                         ((IStream)htStreams["_main_c1"]).Close();
@@ -882,7 +881,12 @@ namespace Dbasic
                 __main_initializewindow();
                 polysubret = "";
             }
-            catch (Exception e) { ShowError(e, "__main_lang_read"); return ""; }
+            catch (Exception e)
+            {
+                // A failed read closes its reader too, so the next read or save can add the key.
+                if (htStreams.Contains("_main_c1")) { ((IStream)htStreams["_main_c1"]).Close(); htStreams.Remove("_main_c1"); }
+                ShowError(e, "__main_lang_read"); return "";
+            }
             return polysubret;
         }
 

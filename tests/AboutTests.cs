@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -45,22 +46,40 @@ public class AboutTests
             Choose(app, "English");
             Assert.Equal("Circle", app.Text("__main_circlemenu"));
             Assert.Equal("Enter any two inputs", app.Text("__main_directionslabel"));
+            // A language file in UTF-8 keeps its accented letters.
+            string german = Path.Combine(App.Dir, "Deutsch.lng");
+            try
+            {
+                File.WriteAllText(german, "\"About\" = \"\u00dcber\";\n\"Circle\" = \"Kreis\";\n");
+                app.Click("__main_languagemenu");
+                Choose(app, "Deutsch");
+                Assert.Equal("\u00dcber...", app.Text("__main_aboutmenu"));
+            }
+            finally { File.Delete(german); }
         }
     }
 
     [Fact]
     public void ChosenLanguageIsRestoredAtTheNextStart()
     {
-        using (App app = new App())
+        // An English file is not listed, as English is always the first choice.
+        string english = Path.Combine(App.Dir, "English.lng");
+        try
         {
-            app.Click("__main_languagemenu");
-            Choose(app, "Nederlands");
+            File.WriteAllText(english, "\"Circle\" = \"Circle\";\n");
+            using (App app = new App())
+            {
+                app.Click("__main_languagemenu");
+                Assert.Equal("English", app.Text("__main_langcombobox"));
+                Choose(app, "Nederlands");
+            }
+            using (App app = new App(fresh: false))
+            {
+                Assert.Equal("Cirkel", app.Text("__main_circlemenu"));
+                app.Click("__main_aboutmenu");
+                Assert.Equal("Nederlands", app.Text("__main_langcombobox"));
+            }
         }
-        using (App app = new App(fresh: false))
-        {
-            Assert.Equal("Cirkel", app.Text("__main_circlemenu"));
-            app.Click("__main_aboutmenu");
-            Assert.Equal("Nederlands", app.Text("__main_langcombobox"));
-        }
+        finally { File.Delete(english); }
     }
 }

@@ -92,13 +92,20 @@ public class CalcTests
     }
 
     [Fact]
-    public void CircleFillsDiameterAndShowsTrialTexts()
+    public void CircleAndObtuseFillDerivedInputsAndShowTrialTexts()
     {
         using (App app = new App())
         {
             app.Click("__main_circlemenu");
             app.Type("__main_ainput", "2");
             Assert.Equal("4", app.Text("__main_binput"));
+            Assert.Equal("A = Full Version Only", app.Text("__main_arealabel"));
+            // Side a, base b and height h: the third side is √(a² + b² + 2b·√(a² − h²)).
+            app.Click("__main_obtusemenu");
+            app.Type("__main_ainput", "5");
+            app.Type("__main_binput", "3");
+            app.Type("__main_dinput", "4");
+            Assert.StartsWith("7.2111", app.Text("__main_cinput"));
             Assert.Equal("A = Full Version Only", app.Text("__main_arealabel"));
         }
     }
