@@ -11,12 +11,12 @@ namespace Dbasic.EnhancedControls
     {
         public static b4p program;
         //Library object -> its lower-case name
-        public static Hashtable htShemotAzamim;
+        public static Hashtable htObjectNames;
 
         public CEnhancedObject(b4p program)
         {
             CEnhancedObject.program = program;
-            htShemotAzamim = new Hashtable();
+            htObjectNames = new Hashtable();
         }
 
         //Runs the sub called subName, if the program has one
@@ -28,9 +28,9 @@ namespace Dbasic.EnhancedControls
 
         //The event handler of the library objects: each has one event, which runs the sub
         //named after the object and that event
-        public static void MetapelEruim(object sender, EventArgs e)
+        public static void OnObjectEvent(object sender, EventArgs e)
         {
-            string name = (string)htShemotAzamim[sender];
+            string name = (string)htObjectNames[sender];
             if (name == null) return;
             RaiseEvent(name + "_" + sender.GetType().GetEvents()[0].Name.ToLower(b4p.cul));
         }

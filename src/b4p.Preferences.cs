@@ -90,7 +90,7 @@ private string __main_iniread(){
 string var__main_date="";
 CEnhancedTimer var__main_notifytimer;
 string var__main_calc="";
-CEnhancedImage var__main_notificationimage_6;
+CEnhancedImage var__main_notificationimage;
 
 try{
 // If the file is absent, every setting keeps the value it already had. A file with fewer than six
@@ -144,18 +144,18 @@ var__main_notifytimer.AddEvents();
 }
 else {
 var__main_calc=Other.FixRuntimeControlName("Calc","main").ToLower(b4p.cul);
-var__main_notificationimage_6=new CEnhancedImage(this);
-var__main_notificationimage_6.name="_"+Other.FixRuntimeControlName("NotificationImage","main").ToLower(cul);
-var__main_notificationimage_6.Left=215;
-var__main_notificationimage_6.Top=0;
-var__main_notificationimage_6.Width=20;
-var__main_notificationimage_6.Height=20;
-var__main_notificationimage_6.BackColor=Color.Beige;
-var__main_notificationimage_6.ForeColor=Color.Black;
-((Control)(htControls["_"+var__main_calc])).Controls.Add(var__main_notificationimage_6);
-htControls.Remove(var__main_notificationimage_6.name);
-htControls.Add(var__main_notificationimage_6.name,var__main_notificationimage_6);
-var__main_notificationimage_6.AddEvents();
+var__main_notificationimage=new CEnhancedImage(this);
+var__main_notificationimage.name="_"+Other.FixRuntimeControlName("NotificationImage","main").ToLower(cul);
+var__main_notificationimage.Left=215;
+var__main_notificationimage.Top=0;
+var__main_notificationimage.Width=20;
+var__main_notificationimage.Height=20;
+var__main_notificationimage.BackColor=Color.Beige;
+var__main_notificationimage.ForeColor=Color.Black;
+((Control)(htControls["_"+var__main_calc])).Controls.Add(var__main_notificationimage);
+htControls.Remove(var__main_notificationimage.name);
+htControls.Add(var__main_notificationimage.name,var__main_notificationimage);
+var__main_notificationimage.AddEvents();
 ((CEnhancedImage)(htControls["__main_notificationimage"])).MyImageMode="cstretchimage";
 ((CEnhancedImage)(htControls["__main_notificationimage"])).MyBitmap=this.Other.GetBitmapFromString(((string[])(var__main_images))[(int)(25)]??"");
 ((CEnhancedImage)(htControls["__main_notificationimage"])).BringToFront();
@@ -187,12 +187,12 @@ catch (Exception exc){
 return "";
 }}
 private string __main_loadcombobox(){
-string var__main_splitreport1="";
-string var__main_a="";
+string var__main_langname="";
+string var__main_filename="";
 string var__main_langindex="";
 string var__main_i="";
-double var__main_for_5_finish;
-double var__main_for_5_step;
+double var__main_for_finish;
+double var__main_for_step;
 string var__main_5=null;
 try{
 // Slot 0 of the combobox is always English, so an English file is not added again. The saved
@@ -206,25 +206,25 @@ this.Other.FileSearch("__main_langfiles",this.b4pdir,"*.lng").ToString(b4p.cul);
 __main_langcombobox.Items.Add("English");
 var__main_i="0";
 // The bound is Count-1, so an empty list makes the finish -1 and the loop body is skipped.
-var__main_for_5_finish=((ArrayList)(htControls["__main_langfiles"])).Count-1;
-var__main_for_5_step=((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0);
-while((var__main_for_5_step<=var__main_for_5_finish)) {
+var__main_for_finish=((ArrayList)(htControls["__main_langfiles"])).Count-1;
+var__main_for_step=((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0);
+while((var__main_for_step<=var__main_for_finish)) {
 this.var__main_path=((ArrayList)(htControls["__main_langfiles"]))[(int)(((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0))].ToString().Split(("\\/").ToCharArray());
 {
 // Keeps only the file name after the last backslash or slash, then strips ".lng" from it to get the
 // language name.
 var __tempVal402=((string[])(var__main_path))[(int)(((((Array)(var__main_path)).GetLength(0))-1))];
-var__main_a=__tempVal402==null?"":__tempVal402;
+var__main_filename=__tempVal402==null?"":__tempVal402;
 }
-var__main_splitreport1=var__main_a;
-var__main_splitreport1=var__main_splitreport1.Replace(".lng","");
-if (!LCompareEqual(var__main_splitreport1,"English")){
-__main_langcombobox.Items.Add(var__main_splitreport1);
+var__main_langname=var__main_filename;
+var__main_langname=var__main_langname.Replace(".lng","");
+if (!LCompareEqual(var__main_langname,"English")){
+__main_langcombobox.Items.Add(var__main_langname);
 }
-if (CompareEqual(var__main_langselected,var__main_splitreport1)==true){
-var__main_langindex=__main_langcombobox.Items.IndexOf(var__main_splitreport1).ToString(b4p.cul);
+if (CompareEqual(var__main_langselected,var__main_langname)==true){
+var__main_langindex=__main_langcombobox.Items.IndexOf(var__main_langname).ToString(b4p.cul);
 }
-var__main_5=(var__main_for_5_step+=1).ToString(b4p.cul);
+var__main_5=(var__main_for_step+=1).ToString(b4p.cul);
 var__main_i=var__main_5;
 }
 __main_langcombobox.SelectedIndex=(int)(((var__main_langindex!="")?double.Parse(var__main_langindex,b4p.cul):0));

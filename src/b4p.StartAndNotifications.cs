@@ -321,14 +321,14 @@ namespace Dbasic
 		{
 			try
 			{
-				string var__main_newversionno = "";
-				var__main_newversionno = __main_notifyresponse.AsyncString;
+				string var__main_newnotifytext = "";
+				var__main_newnotifytext = __main_notifyresponse.AsyncString;
 				// When the stored text is " ", the notification image is always shown. Otherwise
 				// it is shown only when the server's reply differs from the last reply kept in
 				// var__main_notifytext.
 				if (!LCompareEqual(var__main_notifytext, " "))
 				{
-					if (!CompareEqual(var__main_notifytext, var__main_newversionno))
+					if (!CompareEqual(var__main_notifytext, var__main_newnotifytext))
 					{
 						string strTargetControl = Other.FixRuntimeControlName("Calc", "main").ToLower(cul);
 						EnhancedControls.CEnhancedImage obj__main_notificationimage = new EnhancedControls.CEnhancedImage(this);
@@ -370,7 +370,7 @@ namespace Dbasic
 					var__main_notifylook = "false";
 				}
 				// The reply is remembered either way, so the next check compares against it.
-				var__main_notifytext = var__main_newversionno;
+				var__main_notifytext = var__main_newnotifytext;
 				return "";
 			}
 			catch(Exception exc)
@@ -453,14 +453,14 @@ namespace Dbasic
 			try
 			{
 				{
-					bool blnFlag1 = false;
+					bool matched = false;
 					switch(var__main_numberofinputs)
 					{
 						case "1":
 						{
 							__main_cinput.Visible = bool.Parse("true".ToLower(cul));
 							__main_clabel.Visible = bool.Parse("true".ToLower(cul));
-							blnFlag1 = true;
+							matched = true;
 							break;
 						}
 						case "2":
@@ -469,7 +469,7 @@ namespace Dbasic
 							__main_clabel.Visible = bool.Parse("true".ToLower(cul));
 							__main_dinput.Visible = bool.Parse("true".ToLower(cul));
 							__main_dlabel.Visible = bool.Parse("true".ToLower(cul));
-							blnFlag1 = true;
+							matched = true;
 							break;
 						}
 						case "3":
@@ -480,11 +480,11 @@ namespace Dbasic
 							__main_dlabel.Visible = bool.Parse("true".ToLower(cul));
 							__main_einput.Visible = bool.Parse("true".ToLower(cul));
 							__main_elabel.Visible = bool.Parse("true".ToLower(cul));
-							blnFlag1 = true;
+							matched = true;
 							break;
 						}
 					}
-					if (blnFlag1 || var__main_numberofinputs != "")
+					if (matched || var__main_numberofinputs != "")
 					{
 					}
 					else
@@ -612,47 +612,47 @@ namespace Dbasic
 		{
 			try
 			{
-				string var__main_daphone = "";
-				string var__main_dadata = "";
+				string var__main_device = "";
+				string var__main_data = "";
 				// The old object is removed from the name table before it is replaced, so the
 				// table holds no entry for an object that is no longer used.
 				if (htControls["__main_notifyrequest"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_notifyrequest"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_notifyrequest"]);
 				}
 				__main_notifyrequest = new HTTP.WebRequest("http://www.syretec.example/areacalculator/notifications.php");
 				htControls["__main_notifyrequest"] = __main_notifyrequest;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_notifyrequest] = "__main_notifyrequest";
-				__main_notifyrequest.Response += new System.EventHandler(EnhancedControls.CEnhancedObject.MetapelEruim);
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_notifyrequest] = "__main_notifyrequest";
+				__main_notifyrequest.Response += new System.EventHandler(EnhancedControls.CEnhancedObject.OnObjectEvent);
 				__main_notifyrequest.Method = "POST";
 				__main_notifyrequest.ContentType = "application/x-www-form-urlencoded";
 				if (htControls["__main_notifystream"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_notifystream"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_notifystream"]);
 				}
 				// The request body is written through this stream before GetAsyncResponse is
 				// called. The response object and its Stream handler are also set up before that
 				// call, so the reply has a handler waiting.
 				__main_notifystream = new BinaryFile.BinaryFile(__main_notifyrequest.GetStream(), bool.Parse("true".ToLower(cul)));
 				htControls["__main_notifystream"] = __main_notifystream;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_notifystream] = "__main_notifystream";
-				var__main_daphone = "PC";
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_notifystream] = "__main_notifystream";
+				var__main_device = "PC";
 				if (cPPC.ToLower(cul) == "true")
 				{
-					var__main_daphone = "WM";
+					var__main_device = "WM";
 				}
 				// The form body sends the language, version, id, hardware ("WM" when cPPC is
 				// "true", otherwise "PC") and screen size. The values are not URL-encoded.
-				var__main_dadata = "lang=" + var__main_langselected + "&v=" + var__main_versionno + "&id=" + var__main_idno + "&hw=" + var__main_daphone + "&width=" + screenX.ToString(cul) + "&height=" + screenY.ToString(cul);
-				((BinaryFile.BinaryFile)(htControls["__main_notifystream"])).WriteBytes(((BinaryFile.BinaryFile)(htControls["__main_notifystream"])).StringToBytes(var__main_dadata));
+				var__main_data = "lang=" + var__main_langselected + "&v=" + var__main_versionno + "&id=" + var__main_idno + "&hw=" + var__main_device + "&width=" + screenX.ToString(cul) + "&height=" + screenY.ToString(cul);
+				((BinaryFile.BinaryFile)(htControls["__main_notifystream"])).WriteBytes(((BinaryFile.BinaryFile)(htControls["__main_notifystream"])).StringToBytes(var__main_data));
 				if (htControls["__main_notifyresponse"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_notifyresponse"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_notifyresponse"]);
 				}
 				__main_notifyresponse = new HTTP.WebResponse();
 				htControls["__main_notifyresponse"] = __main_notifyresponse;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_notifyresponse] = "__main_notifyresponse";
-				__main_notifyresponse.Stream += new System.EventHandler(EnhancedControls.CEnhancedObject.MetapelEruim);
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_notifyresponse] = "__main_notifyresponse";
+				__main_notifyresponse.Stream += new System.EventHandler(EnhancedControls.CEnhancedObject.OnObjectEvent);
 				__main_notifyrequest.GetAsyncResponse();
 				return "";
 			}
@@ -769,91 +769,91 @@ namespace Dbasic
 			{
 				if (htControls["__main_ainputobj"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_ainputobj"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_ainputobj"]);
 				}
 				__main_ainputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
 				htControls["__main_ainputobj"] = __main_ainputobj;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_ainputobj] = "__main_ainputobj";
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_ainputobj] = "__main_ainputobj";
 				__main_ainputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "aInput")));
 				if (htControls["__main_ainputchanged"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_ainputchanged"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_ainputchanged"]);
 				}
 				__main_ainputchanged = new Door.Event(__main_ainputobj.Value, "TextChanged");
 				htControls["__main_ainputchanged"] = __main_ainputchanged;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_ainputchanged] = "__main_ainputchanged";
-				__main_ainputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.MetapelEruim);
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_ainputchanged] = "__main_ainputchanged";
+				__main_ainputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.OnObjectEvent);
 				if (htControls["__main_binputobj"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_binputobj"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_binputobj"]);
 				}
 				__main_binputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
 				htControls["__main_binputobj"] = __main_binputobj;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_binputobj] = "__main_binputobj";
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_binputobj] = "__main_binputobj";
 				__main_binputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "bInput")));
 				if (htControls["__main_binputchanged"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_binputchanged"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_binputchanged"]);
 				}
 				__main_binputchanged = new Door.Event(__main_binputobj.Value, "TextChanged");
 				htControls["__main_binputchanged"] = __main_binputchanged;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_binputchanged] = "__main_binputchanged";
-				__main_binputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.MetapelEruim);
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_binputchanged] = "__main_binputchanged";
+				__main_binputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.OnObjectEvent);
 				if (htControls["__main_cinputobj"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_cinputobj"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_cinputobj"]);
 				}
 				__main_cinputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
 				htControls["__main_cinputobj"] = __main_cinputobj;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_cinputobj] = "__main_cinputobj";
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_cinputobj] = "__main_cinputobj";
 				__main_cinputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "cInput")));
 				if (htControls["__main_cinputchanged"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_cinputchanged"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_cinputchanged"]);
 				}
 				__main_cinputchanged = new Door.Event(__main_cinputobj.Value, "TextChanged");
 				htControls["__main_cinputchanged"] = __main_cinputchanged;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_cinputchanged] = "__main_cinputchanged";
-				__main_cinputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.MetapelEruim);
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_cinputchanged] = "__main_cinputchanged";
+				__main_cinputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.OnObjectEvent);
 				if (htControls["__main_dinputobj"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_dinputobj"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_dinputobj"]);
 				}
 				__main_dinputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
 				htControls["__main_dinputobj"] = __main_dinputobj;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_dinputobj] = "__main_dinputobj";
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_dinputobj] = "__main_dinputobj";
 				__main_dinputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "dInput")));
 				if (htControls["__main_dinputchanged"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_dinputchanged"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_dinputchanged"]);
 				}
 				__main_dinputchanged = new Door.Event(__main_dinputobj.Value, "TextChanged");
 				htControls["__main_dinputchanged"] = __main_dinputchanged;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_dinputchanged] = "__main_dinputchanged";
-				__main_dinputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.MetapelEruim);
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_dinputchanged] = "__main_dinputchanged";
+				__main_dinputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.OnObjectEvent);
 				if (htControls["__main_einputobj"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_einputobj"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_einputobj"]);
 				}
 				__main_einputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
 				htControls["__main_einputobj"] = __main_einputobj;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_einputobj] = "__main_einputobj";
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_einputobj] = "__main_einputobj";
 				__main_einputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "eInput")));
 				if (htControls["__main_einputchanged"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_einputchanged"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_einputchanged"]);
 				}
 				__main_einputchanged = new Door.Event(__main_einputobj.Value, "TextChanged");
 				htControls["__main_einputchanged"] = __main_einputchanged;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_einputchanged] = "__main_einputchanged";
-				__main_einputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.MetapelEruim);
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_einputchanged] = "__main_einputchanged";
+				__main_einputchanged.NewEvent += new System.EventHandler(EnhancedControls.CEnhancedObject.OnObjectEvent);
 				if (htControls["__main_hwclip"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_hwclip"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_hwclip"]);
 				}
 				__main_hwclip = new System.Hardware();
 				htControls["__main_hwclip"] = __main_hwclip;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_hwclip] = "__main_hwclip";
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_hwclip] = "__main_hwclip";
 				// Images are loaded before the saved settings are read and before any form is
 				// shown.
 				__main_populate_images();
@@ -864,12 +864,12 @@ namespace Dbasic
 				__main_ainput.Focus();
 				if (htControls["__main_flb"] != null)
 				{
-					EnhancedControls.CEnhancedObject.htShemotAzamim.Remove(htControls["__main_flb"]);
+					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_flb"]);
 				}
 				__main_flb = new FormLib.FormLib(((Form)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "Calc")), this);
 				htControls["__main_flb"] = __main_flb;
-				EnhancedControls.CEnhancedObject.htShemotAzamim[__main_flb] = "__main_flb";
-				__main_flb.Resize += new System.EventHandler(EnhancedControls.CEnhancedObject.MetapelEruim);
+				EnhancedControls.CEnhancedObject.htObjectNames[__main_flb] = "__main_flb";
+				__main_flb.Resize += new System.EventHandler(EnhancedControls.CEnhancedObject.OnObjectEvent);
 				// An empty language file list is registered under its "_" key, replacing any
 				// existing entry.
 				ArrayList arrc_langFiles = new ArrayList();

@@ -295,16 +295,16 @@ namespace Dbasic
 
             // Running timers are stopped while the dialog is open so they cannot raise further
             // errors behind it; only the ones found enabled are restarted.
-            ArrayList al = new ArrayList();
+            ArrayList stoppedTimers = new ArrayList();
             foreach (DictionaryEntry d in htControls)
             {
-                Object crash = d.Value;
-                if (crash is Timer)
+                Object control = d.Value;
+                if (control is Timer)
                 {
-                    if (((Timer)crash).Enabled)
+                    if (((Timer)control).Enabled)
                     {
-                        ((Timer)crash).Enabled = false;
-                        al.Add(crash);
+                        ((Timer)control).Enabled = false;
+                        stoppedTimers.Add(control);
                     }
                 }
             }
@@ -322,9 +322,9 @@ namespace Dbasic
             else
             {
                 //we have here a copy
-                foreach (Timer crash in al)
+                foreach (Timer timer in stoppedTimers)
                 {
-                    crash.Enabled = true;
+                    timer.Enabled = true;
                 }
 
                 return false;
@@ -343,7 +343,7 @@ namespace Dbasic
 
             shownForm = null;
 
-            if (CEnhancedObject.htShemotAzamim != null) CEnhancedObject.htShemotAzamim.Clear();
+            if (CEnhancedObject.htObjectNames != null) CEnhancedObject.htObjectNames.Clear();
 
             // Every open stream is closed before the table is cleared; a value that is not an
             // IStream would throw here.
@@ -853,11 +853,11 @@ namespace Dbasic
                             var__main__lang_counter = ((var__main__lang_counter == "" ? 0 : double.Parse(var__main__lang_counter, cul)) + 1).ToString(cul);
                         }
 
-                        string _tmpchosson1;
+                        string nextLine;
 
-                        if ((_tmpchosson1 = ((System.IO.StreamReader)htStreams["_main_c1"]).ReadLine()) != null)
+                        if ((nextLine = ((System.IO.StreamReader)htStreams["_main_c1"]).ReadLine()) != null)
                         {
-                            var__main__lang_cleanline = _tmpchosson1;
+                            var__main__lang_cleanline = nextLine;
                         }
                         else
                         {
@@ -904,24 +904,24 @@ namespace Dbasic
 
                 // Before a new request replaces the old one, the old object's name entry is
                 // removed so the event dispatcher no longer maps it.
-                if (htControls["__main_request"] != null) CEnhancedObject.htShemotAzamim.Remove(htControls["__main_request"]);
+                if (htControls["__main_request"] != null) CEnhancedObject.htObjectNames.Remove(htControls["__main_request"]);
                 __main_request = new HTTP.WebRequest("http://www.shapesoft.example/areacalculator/contact.php");
                 htControls["__main_request"] = __main_request;
-                // Registering the object under its name lets CEnhancedObject.MetapelEruim route
+                // Registering the object under its name lets CEnhancedObject.OnObjectEvent route
                 // its Response event to the matching sub.
-                CEnhancedObject.htShemotAzamim[__main_request] = "__main_request";
+                CEnhancedObject.htObjectNames[__main_request] = "__main_request";
 
-                __main_request.Response += new EventHandler(CEnhancedObject.MetapelEruim);
+                __main_request.Response += new EventHandler(CEnhancedObject.OnObjectEvent);
 
                 __main_request.Method = "POST";
                 __main_request.ContentType = "application/x-www-form-urlencoded";
 
-                if (htControls["__main_stream"] != null) CEnhancedObject.htShemotAzamim.Remove(htControls["__main_stream"]);
+                if (htControls["__main_stream"] != null) CEnhancedObject.htObjectNames.Remove(htControls["__main_stream"]);
                 // The request body is written through this stream before the asynchronous response
                 // is requested.
                 __main_stream = new BinaryFile.BinaryFile(__main_request.GetStream(), bool.Parse("true".ToLower(cul)));
                 htControls["__main_stream"] = __main_stream;
-                CEnhancedObject.htShemotAzamim[__main_stream] = "__main_stream";
+                CEnhancedObject.htObjectNames[__main_stream] = "__main_stream";
 
 
                 // The device field is "PC" unless cPPC is "true"; the constructor always sets it
@@ -938,12 +938,12 @@ namespace Dbasic
 
                 __main_stream.WriteBytes(__main_stream.StringToBytes(var__main_data));
 
-                if (htControls["__main_response"] != null) CEnhancedObject.htShemotAzamim.Remove(htControls["__main_response"]);
+                if (htControls["__main_response"] != null) CEnhancedObject.htObjectNames.Remove(htControls["__main_response"]);
                 __main_response = new HTTP.WebResponse();
                 htControls["__main_response"] = __main_response;
-                CEnhancedObject.htShemotAzamim[__main_response] = "__main_response";
+                CEnhancedObject.htObjectNames[__main_response] = "__main_response";
 
-                __main_response.Stream += new EventHandler(CEnhancedObject.MetapelEruim);
+                __main_response.Stream += new EventHandler(CEnhancedObject.OnObjectEvent);
                 // The reply arrives later through the Stream event, so this method returns before
                 // the message is delivered.
                 __main_request.GetAsyncResponse();
