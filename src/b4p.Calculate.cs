@@ -61,23 +61,23 @@ eCount="0"
 ;
 // Flags are matched against "true" after ToLower under cul. A null flag makes ToLower throw, which
 // lands in the catch.
-if((bool)((var__main_arecorded.ToLower(cul)=="true")))
+if(var__main_arecorded.ToLower(cul)=="true")
 {aCount="1"
 ;
 }
-if((bool)((var__main_brecorded.ToLower(cul)=="true")))
+if(var__main_brecorded.ToLower(cul)=="true")
 {bCount="1"
 ;
 }
-if((bool)((var__main_crecorded.ToLower(cul)=="true")))
+if(var__main_crecorded.ToLower(cul)=="true")
 {cCount="1"
 ;
 }
-if((bool)((var__main_drecorded.ToLower(cul)=="true")))
+if(var__main_drecorded.ToLower(cul)=="true")
 {dCount="1"
 ;
 }
-if((bool)((var__main_erecorded.ToLower(cul)=="true")))
+if(var__main_erecorded.ToLower(cul)=="true")
 {eCount="1"
 ;
 }
@@ -88,7 +88,7 @@ if(shape=="")
 {shape="0";
 }
 if(shape=="0")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true")))
+{if(var__main_arecorded.ToLower(cul)=="true")
 {__main_defaultlabels("true");
 // Every intermediate value is kept as text. Each step parses with cul, computes in double and
 // formats back with cul. Under .NET Framework the default double format keeps 15 significant
@@ -107,7 +107,7 @@ __main_binput.ForeColor=(Color.FromArgb(-16776961));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true")))
+else if(var__main_brecorded.ToLower(cul)=="true")
 {__main_defaultlabels("true");
 // With only the diameter b, a = b/2 is written back and then squared for the area. b = 4 gives a =
 // 2, area ≈ 12.566 and perimeter 4π. The a branch above wins when both are flagged.
@@ -124,7 +124,7 @@ var__main_calculationperformed="true"
 }
 }
 else if(shape=="1")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Ellipse with semi-axes a and b, so area is πab. a = 3 and b = 2 give 6π ≈ 18.850.
 result=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))*(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
@@ -146,12 +146,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 else if(shape=="2")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Sector with radius b and arc length a. Area is a·b/2, perimeter is two radii plus the arc, and
 // the angle is a/b in radians. a = 3 and b = 2 give area 3, perimeter 7 and angle 1.5.
@@ -165,10 +165,10 @@ result=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))/(double.Pa
 // The check always receives radians, because the conversion to degrees comes after it. Area and
 // perimeter are already on screen when it runs. A rejected angle returns with them in place and c
 // left unfilled.
-if((bool)((__main_angletoolarge(result)).ToLower(cul)=="true"))
+if((__main_angletoolarge(result)).ToLower(cul)=="true")
 {return "";
 }
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {result=(__main_radtodeg(result));
 }
 __main_cinput.Text=result;
@@ -176,14 +176,14 @@ __main_cinput.ForeColor=(Color.FromArgb(-16776961));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // A typed angle is turned into radians before the range check and before any arithmetic, so both
 // only ever see radians.
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {cText=(__main_degtorad(cText));
 }
-if((bool)((__main_angletoolarge(cText)).ToLower(cul)=="true"))
+if((__main_angletoolarge(cText)).ToLower(cul)=="true")
 {return "";
 }
 // b = a/c, so a = 3 and c = 1.5 give b = 2.
@@ -200,12 +200,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {cText=(__main_degtorad(cText));
 }
-if((bool)((__main_angletoolarge(cText)).ToLower(cul)=="true"))
+if((__main_angletoolarge(cText)).ToLower(cul)=="true")
 {return "";
 }
 // a = b·c, the arc for radius b and angle c. b = 2 and c = 1.5 give a = 3, and temp keeps it for
@@ -223,30 +223,30 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 else if(shape=="3")
-{if((bool)((var__main_calculationperformed).ToLower(cul)!="true"))
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true") || (var__main_drecorded.ToLower(cul)=="true") || (var__main_erecorded.ToLower(cul)=="true")))
+{if((var__main_calculationperformed).ToLower(cul)!="true")
+{if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true") || (var__main_drecorded.ToLower(cul)=="true") || (var__main_erecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 // For this shape the direction message above is set before any pair is tried. This chain is a
 // separate if, so a matching pair still runs after it. By the formulas below, b is the radius r, a
 // the arc length, c the central angle θ, e the height h and d the chord.
-if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true")))
+if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // θ = a/r in radians, so a = π and r = 2 give θ = π/2.
 result=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))/(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
-if((bool)((__main_angletoolarge(result)).ToLower(cul)=="true"))
+if((__main_angletoolarge(result)).ToLower(cul)=="true")
 {return "";
 }
 // angle keeps the radian value. The text written to c may be converted to degrees, while the
 // cosine below needs radians.
 angle=result;
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {result=(__main_radtodeg(result));
 }
 __main_cinput.Text=result;
@@ -265,7 +265,7 @@ temp=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(8)).ToStrin
 temp=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))*(double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))*(double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(4)).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("r "+__main_lang("must be larger"));
 return "";
 }
@@ -288,12 +288,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {cText=(__main_degtorad(cText));
 }
-if((bool)((__main_angletoolarge(cText)).ToLower(cul)=="true"))
+if((__main_angletoolarge(cText)).ToLower(cul)=="true")
 {return "";
 }
 // Same steps as the pair above, with r = a/θ derived first and bValue standing in for b
@@ -313,7 +313,7 @@ temp=(((double.Parse((bValue=="")?"0":bValue,(IFormatProvider)(cul)))*(8)).ToStr
 temp=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))*(double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))*(double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(4)).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("r "+__main_lang("must be larger"));
 return "";
 }
@@ -333,12 +333,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {cText=(__main_degtorad(cText));
 }
-if((bool)((__main_angletoolarge(cText)).ToLower(cul)=="true"))
+if((__main_angletoolarge(cText)).ToLower(cul)=="true")
 {return "";
 }
 // Here a = r·θ is derived first, and aValue replaces a in the area and perimeter.
@@ -357,7 +357,7 @@ temp=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(8)).ToStrin
 temp=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))*(double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))*(double.Parse((eValue=="")?"0":eValue,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(4)).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("r "+__main_lang("must be larger"));
 return "";
 }
@@ -377,12 +377,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 result=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(2)).ToString((IFormatProvider)(cul)));
 // The chord cannot exceed the diameter, or the sine below would be above 1 and Math.Asin would
 // return NaN. A chord equal to 2r passes and gives θ = π.
-if((bool)(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))))
+if((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))
 {__main_invalidinput("2r "+__main_lang("must be greater than")+" c");
 return "";
 }
@@ -391,11 +391,11 @@ result=(((double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul)))/(double.Pa
 // d = 2.8284 give asin(0.7071) = π/4, so θ = π/2.
 result=((Math.Asin(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(2)).ToString((IFormatProvider)(cul)));
-if((bool)((__main_angletoolarge(result)).ToLower(cul)=="true"))
+if((__main_angletoolarge(result)).ToLower(cul)=="true")
 {return "";
 }
 angle=result;
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {result=(__main_radtodeg(result));
 }
 __main_cinput.Text=result;
@@ -422,11 +422,11 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_erecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_erecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Only h ≤ r is accepted, so 1 − h/r lies in [0, 1] and θ = 2·acos(1 − h/r) is at most π. r = 2
 // and h = 0.5858 give acos(0.7071) = π/4, so θ = π/2.
-if((bool)(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))<(double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul))))))
+if((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))<(double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul))))
 {__main_invalidinput("r "+__main_lang("must be greater than h"));
 return "";
 }
@@ -434,11 +434,11 @@ result=(((double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul)))/(double.Pa
 result=(((1)-(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=((Math.Acos(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(2)).ToString((IFormatProvider)(cul)));
-if((bool)((__main_angletoolarge(result)).ToLower(cul)=="true"))
+if((__main_angletoolarge(result)).ToLower(cul)=="true")
 {return "";
 }
 angle=result;
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {result=(__main_radtodeg(result));
 }
 __main_cinput.Text=result;
@@ -451,7 +451,7 @@ temp=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(8)).ToStrin
 temp=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))*(double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul)))*(double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(4)).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("r "+__main_lang("must be larger"));
 return "";
 }
@@ -471,12 +471,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {cText=(__main_degtorad(cText));
 }
-if((bool)((__main_angletoolarge(cText)).ToLower(cul)=="true"))
+if((__main_angletoolarge(cText)).ToLower(cul)=="true")
 {return "";
 }
 // r = d/√(2 − 2cos θ), since the chord equals r·√(2 − 2cos θ). θ = π/2 and d = 2.8284 give √2 ≈
@@ -511,12 +511,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_crecorded.ToLower(cul)=="true") && (var__main_erecorded.ToLower(cul)=="true")))
+else if((var__main_crecorded.ToLower(cul)=="true") && (var__main_erecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {cText=(__main_degtorad(cText));
 }
-if((bool)((__main_angletoolarge(cText)).ToLower(cul)=="true"))
+if((__main_angletoolarge(cText)).ToLower(cul)=="true")
 {return "";
 }
 // r = h/(1 − cos(θ/2)). θ = π/2 and h = 0.5858 give 0.5858/0.2929 = 2.
@@ -535,7 +535,7 @@ temp=(((double.Parse((bValue=="")?"0":bValue,(IFormatProvider)(cul)))*(8)).ToStr
 temp=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))*(double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul)))*(double.Parse((eText=="")?"0":eText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(4)).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("r "+__main_lang("must be larger"));
 return "";
 }
@@ -555,7 +555,7 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_drecorded.ToLower(cul)=="true") && (var__main_erecorded.ToLower(cul)=="true")))
+else if((var__main_drecorded.ToLower(cul)=="true") && (var__main_erecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // r = (d² + 4h²)/(8h), the same chord relation solved for r. d = 2.8284 and h = 0.5858 give (8 +
 // 1.3726)/4.6863 ≈ 2. Written as d²/8h + h/2, r is never below h/2 for positive h. So 1 − h/r
@@ -575,11 +575,11 @@ result=(((1)-(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToS
 // half the circle.
 result=((Math.Acos(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(2)).ToString((IFormatProvider)(cul)));
-if((bool)((__main_angletoolarge(result)).ToLower(cul)=="true"))
+if((__main_angletoolarge(result)).ToLower(cul)=="true")
 {return "";
 }
 angle=result;
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {result=(__main_radtodeg(result));
 }
 __main_cinput.Text=result;
@@ -599,31 +599,31 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true")))
-{__main_dinput.Visible=(bool)((bool.Parse(("false").ToLower(cul))));
+else if(var__main_arecorded.ToLower(cul)=="true")
+{__main_dinput.Visible=false;
 // No pair above combines a with d or e. So with a alone, the d and e boxes are hidden, and with d
 // or e alone, a is hidden. These hides happen only when no pair matched.
-__main_einput.Visible=(bool)((bool.Parse(("false").ToLower(cul))));
+__main_einput.Visible=false;
 }
-else if((bool)((var__main_drecorded.ToLower(cul)=="true")))
-{__main_ainput.Visible=(bool)((bool.Parse(("false").ToLower(cul))));
+else if(var__main_drecorded.ToLower(cul)=="true")
+{__main_ainput.Visible=false;
 }
-else if((bool)((var__main_erecorded.ToLower(cul)=="true")))
-{__main_ainput.Visible=(bool)((bool.Parse(("false").ToLower(cul))));
+else if(var__main_erecorded.ToLower(cul)=="true")
+{__main_ainput.Visible=false;
 }
 // Every box is shown again once a calculation has happened. var__main_calculationperformed is
 // never cleared in this method, so a "true" left from an earlier call also restores them.
-if((bool)((var__main_calculationperformed.ToLower(cul)=="true")))
-{__main_ainput.Visible=(bool)((bool.Parse(("true").ToLower(cul))));
-__main_dinput.Visible=(bool)((bool.Parse(("true").ToLower(cul))));
-__main_einput.Visible=(bool)((bool.Parse(("true").ToLower(cul))));
+if(var__main_calculationperformed.ToLower(cul)=="true")
+{__main_ainput.Visible=true;
+__main_dinput.Visible=true;
+__main_einput.Visible=true;
 }
 }
 else if(shape=="4")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // R is b and r is a. R equal to r passes and gives area 0. R = 3 and r = 2 give 5π ≈ 15.708.
-if((bool)(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))))
+if((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))
 {__main_invalidinput("R "+__main_lang("must be greater than")+" r");
 return "";
 }
@@ -635,23 +635,23 @@ __main_arealabel.Text=(__main_fitdecimalnumber(result,"false"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 else if(shape=="5")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Annular sector with outer radius b, inner radius a and angle c. The radii are checked before the
 // angle is converted or range-checked.
-if((bool)(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))))
+if((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))
 {__main_invalidinput("R "+__main_lang("must be greater than")+" r");
 return "";
 }
-if((bool)((var__main_degselected.ToLower(cul)=="true")))
+if(var__main_degselected.ToLower(cul)=="true")
 {cText=(__main_degtorad(cText));
 }
-if((bool)((__main_angletoolarge(cText)).ToLower(cul)=="true"))
+if((__main_angletoolarge(cText)).ToLower(cul)=="true")
 {return "";
 }
 // Area is (R² − r²)·θ/2. Perimeter is the two straight edges 2(R − r) plus both arcs Rθ + rθ. R =
@@ -672,22 +672,22 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter two additional inputs"));
 }
 else
-{if((bool)(((double.Parse((aCount=="")?"0":aCount,(IFormatProvider)(cul)))+(double.Parse((bCount=="")?"0":bCount,(IFormatProvider)(cul)))+(double.Parse((cCount=="")?"0":cCount,(IFormatProvider)(cul))))>1))
+{if(((double.Parse((aCount=="")?"0":aCount,(IFormatProvider)(cul)))+(double.Parse((bCount=="")?"0":bCount,(IFormatProvider)(cul)))+(double.Parse((cCount=="")?"0":cCount,(IFormatProvider)(cul))))>1)
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 }
 else if(shape=="10")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // The message names c as x, which is checked against a. Area is c·d/2 − (a·b/2)·ln(c/a + d/b).
 // With c ≥ a > 0 and d/b ≥ 0 the log argument is at least 1, so the log term is never negative. a
 // = b = 1, c = 2, d = √3 give ln(3.7321) ≈ 1.3170 and area ≈ 1.7321 − 0.6585 = 1.0736.
-if((bool)(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))))
+if((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))
 {__main_invalidinput("x "+__main_lang("must be greater than")+" a");
 return "";
 }
@@ -721,7 +721,7 @@ else if(count=="3")
 }
 }
 else if(shape=="11")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Area is 2ab/3, so a = 3 and b = 2 give 4.
 result=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))*(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
@@ -731,12 +731,12 @@ __main_arealabel.Text=(__main_fitdecimalnumber(result,"false"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 else if(shape=="12")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true")))
+{if(var__main_arecorded.ToLower(cul)=="true")
 {__main_defaultlabels("true");
 // b = a/8, then area is 3πb². a = 16 gives b = 2 and area 12π ≈ 37.699.
 result=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))/(8)).ToString((IFormatProvider)(cul)));
@@ -752,7 +752,7 @@ var__main_calculationperformed="true"
 // This is a plain if, not else-if. When both flags are set, this block runs after the one above,
 // and its area and its a value replace what that block wrote. It uses bText captured on entry, not
 // the b the block above just wrote.
-if((bool)((var__main_brecorded.ToLower(cul)=="true")))
+if(var__main_brecorded.ToLower(cul)=="true")
 {__main_defaultlabels("true");
 result=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(3)).ToString((IFormatProvider)(cul)));
@@ -766,7 +766,7 @@ var__main_calculationperformed="true"
 }
 }
 else if(shape=="20")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true")))
+{if(var__main_arecorded.ToLower(cul)=="true")
 {__main_defaultlabels("true");
 // Square with side a: area a², perimeter 4a, diagonal b = a·√2. a = 3 gives 9, 12 and ≈ 4.2426.
 result=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))*(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
@@ -782,7 +782,7 @@ var__main_calculationperformed="true"
 }
 // This is also a plain if, so with both flags set the diagonal b decides the final a, area and
 // perimeter. a = b/√2, so b = 4.2426 gives a ≈ 3.
-if((bool)((var__main_brecorded.ToLower(cul)=="true")))
+if(var__main_brecorded.ToLower(cul)=="true")
 {__main_defaultlabels("true");
 result=((Math.Sqrt(2)).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))/(double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
@@ -798,7 +798,7 @@ var__main_calculationperformed="true"
 }
 }
 else if(shape=="21")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Rectangle: area a·b, perimeter 2a + 2b, diagonal c = √(a² + b²). a = 3 and b = 4 give 12, 14 and
 // 5.
@@ -817,11 +817,11 @@ __main_cinput.ForeColor=(Color.FromArgb(-16776961));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // The diagonal must be at least the known side, or c² − a² is negative. c = 5 and a = 3 give b =
 // 4, area 12 and perimeter 14.
-if((bool)(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))))
+if((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))
 {__main_invalidinput("d "+__main_lang("must be greater than")+" a");
 return "";
 }
@@ -841,10 +841,10 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // The same rule for side b. c = 5 and b = 4 give a = 3.
-if((bool)(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul))))))
+if((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul))))
 {__main_invalidinput("d "+__main_lang("must be greater than")+" b");
 return "";
 }
@@ -864,12 +864,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 else if(shape=="22")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Only the area is produced for this shape, with no perimeter.
 result=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))*(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
@@ -877,12 +877,12 @@ __main_arealabel.Text=(__main_fitdecimalnumber(result,"false"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 else if(shape=="23")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Area is (a + b)·c/2, so a = 3, b = 5, c = 2 give 8.
 result=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))+(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
@@ -893,16 +893,16 @@ var__main_calculationperformed="true"
 ;
 }
 else
-{if((bool)(((double.Parse((aCount=="")?"0":aCount,(IFormatProvider)(cul)))+(double.Parse((bCount=="")?"0":bCount,(IFormatProvider)(cul)))+(double.Parse((cCount=="")?"0":cCount,(IFormatProvider)(cul))))>1))
+{if(((double.Parse((aCount=="")?"0":aCount,(IFormatProvider)(cul)))+(double.Parse((bCount=="")?"0":bCount,(IFormatProvider)(cul)))+(double.Parse((cCount=="")?"0":cCount,(IFormatProvider)(cul))))>1)
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter two additional inputs"));
 }
 }
 }
 else if(shape=="24")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true") && (var__main_erecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true") && (var__main_erecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Area is ((e + d)·a + b·d + c·e)/2. a = 1, b = 2, c = 3, d = 4, e = 5 give (9 + 8 + 15)/2 = 16.
 // All five inputs are required.
@@ -960,10 +960,10 @@ else
 }
 // By the formulas below, a is the apothem, b the circumradius, c the side length and n the side
 // count.
-if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+if((var__main_arecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Rejects n of 2 or below before n is used as a divisor of π.
-if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))))
+if((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))
 {__main_invalidinput("n "+__main_lang("must be greater than")+" 2");
 return "";
 }
@@ -989,9 +989,9 @@ __main_arealabel.Text=(__main_fitdecimalnumber(result,"false"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
-if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))))
+if((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))
 {__main_invalidinput("n "+__main_lang("must be greater than")+" 2");
 return "";
 }
@@ -1021,9 +1021,9 @@ __main_arealabel.Text=(__main_fitdecimalnumber(result,"false"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
-if((bool)(((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))))
+if((double.Parse((sides=="")?"0":sides,(IFormatProvider)(cul)))<=(2))
 {__main_invalidinput("n "+__main_lang("must be greater than")+" 2");
 return "";
 }
@@ -1052,7 +1052,7 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_drecorded.ToLower(cul)=="true")))
+else if(var__main_drecorded.ToLower(cul)=="true")
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 else
@@ -1060,7 +1060,7 @@ else
 }
 }
 else if(shape=="40")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Right triangle with legs a and b: area ab/2, hypotenuse c = √(a² + b²), perimeter a + b + c. a =
 // 3 and b = 4 give 6, 5 and 12.
@@ -1079,11 +1079,11 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // The hypotenuse must be at least the leg, or the square root below gets a negative value. c = 5
 // and a = 3 give b = 4.
-if((bool)(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))))
+if((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))
 {__main_invalidinput("c "+__main_lang("must be greater than")+" a");
 return "";
 }
@@ -1103,9 +1103,9 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
-if((bool)(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul))))))
+if((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul))))
 {__main_invalidinput("c "+__main_lang("must be greater than")+" b");
 return "";
 }
@@ -1125,12 +1125,12 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
 }
 else if(shape=="41")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Triangle with sides a, b, c, where d is the height onto b. x = (c² + b² − a²)/(2b) is the
 // projection of c onto b by the law of cosines, and d = √(c² − x²).
@@ -1140,7 +1140,7 @@ result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))+(double.
 temp=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))*(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 // Rejects a² > b² + c², an obtuse angle between b and c, with an empty argument. In that case the
 // foot of the height falls outside b.
-if((bool)(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))<(double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul))))))
+if((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))<(double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul))))
 {__main_invalidinput("");
 return "";
 }
@@ -1152,7 +1152,7 @@ result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(double.
 temp=(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))*(double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 // Rejects x² > c², which means |b − c| > a. For a = 5, b = 6, c = 5: x = 36/12 = 3 and d = √(25 −
 // 9) = 4, giving area 12 and perimeter 16.
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("");
 return "";
 }
@@ -1169,10 +1169,10 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // The height cannot exceed side a, since √(a² − d²) is taken below.
-if((bool)(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))))
+if((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))
 {__main_invalidinput("a "+__main_lang("must be greater than")+" h");
 return "";
 }
@@ -1190,7 +1190,7 @@ result=((Math.Cos(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(2)).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("");
 return "";
 }
@@ -1204,10 +1204,10 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Both slanted sides must be at least the height, as each feeds a square root below.
-if((bool)(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))||((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))))
+if(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))||((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul)))))
 {__main_invalidinput("a & c "+__main_lang("must be greater than")+" h");
 return "";
 }
@@ -1235,10 +1235,10 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // The height cannot exceed side c, since √(c² − d²) is taken below.
-if((bool)(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))))
+if((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))
 {__main_invalidinput("c "+__main_lang("must be greater than")+" h");
 return "";
 }
@@ -1255,7 +1255,7 @@ result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(2)).ToS
 temp2=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 temp=(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))*(double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 temp=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))+(double.Parse((temp2=="")?"0":temp2,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("");
 return "";
 }
@@ -1269,7 +1269,7 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 result=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))/(2)).ToString((IFormatProvider)(cul)));
@@ -1280,16 +1280,16 @@ var__main_calculationperformed="true"
 ;
 }
 else
-{if((bool)(((double.Parse((aCount=="")?"0":aCount,(IFormatProvider)(cul)))+(double.Parse((bCount=="")?"0":bCount,(IFormatProvider)(cul)))+(double.Parse((cCount=="")?"0":cCount,(IFormatProvider)(cul)))+(double.Parse((dCount=="")?"0":dCount,(IFormatProvider)(cul)))+(double.Parse((eCount=="")?"0":eCount,(IFormatProvider)(cul))))>1))
+{if(((double.Parse((aCount=="")?"0":aCount,(IFormatProvider)(cul)))+(double.Parse((bCount=="")?"0":bCount,(IFormatProvider)(cul)))+(double.Parse((cCount=="")?"0":cCount,(IFormatProvider)(cul)))+(double.Parse((dCount=="")?"0":dCount,(IFormatProvider)(cul)))+(double.Parse((eCount=="")?"0":eCount,(IFormatProvider)(cul))))>1)
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true") || (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true") || (var__main_drecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter two additional inputs"));
 }
 }
 }
 else if(shape=="42")
-{if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true")))
+{if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Here x = (c² − a² − b²)/(2b) and d = √(a² − x²). Squaring x drops its sign. For base b = 3, a =
 // 5 and c = √52 ≈ 7.2111: x = 18/6 = 3, d = √(25 − 9) = 4, area 6 and perimeter ≈ 15.211.
@@ -1304,7 +1304,7 @@ result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(double.
 temp=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))*(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 // Rejects x² > a², where the value under the square root would be negative, with an empty
 // argument.
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("");
 return "";
 }
@@ -1321,10 +1321,10 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") && (var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // The height cannot exceed side a.
-if((bool)(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))))
+if((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))
 {__main_invalidinput("a "+__main_lang("must be greater than")+" h");
 return "";
 }
@@ -1340,7 +1340,7 @@ result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(2)).ToS
 temp2=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 temp=(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))*(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 temp=(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))+(double.Parse((temp2=="")?"0":temp2,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("");
 return "";
 }
@@ -1354,15 +1354,15 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // Both a and c must be at least the height, as each feeds a square root below.
-if((bool)(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))||((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))))
+if(((double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))||((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul)))))
 {__main_invalidinput("a & c "+__main_lang("must be greater than")+" h");
 return "";
 }
 // c must be at least a. This keeps b = √(c² − d²) − √(a² − d²) from going negative.
-if((bool)(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))))
+if((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((aText=="")?"0":aText,(IFormatProvider)(cul))))
 {__main_invalidinput("c "+__main_lang("must be greater than")+" a");
 return "";
 }
@@ -1390,10 +1390,10 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_crecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 // The height cannot exceed side c, since √(c² − d²) is taken below.
-if((bool)(((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))))
+if((double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))<(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul))))
 {__main_invalidinput("c "+__main_lang("must be greater than")+" h");
 return "";
 }
@@ -1411,7 +1411,7 @@ result=((Math.Cos(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(2)).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(double.Parse((cText=="")?"0":cText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))*(double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
-if((bool)(((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))))
+if((double.Parse((temp=="")?"0":temp,(IFormatProvider)(cul)))<(double.Parse((result=="")?"0":result,(IFormatProvider)(cul))))
 {__main_invalidinput("");
 return "";
 }
@@ -1425,7 +1425,7 @@ __main_perimeterlabel.Text=(__main_fitdecimalnumber(result,"true"));
 var__main_calculationperformed="true"
 ;
 }
-else if((bool)((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_brecorded.ToLower(cul)=="true") && (var__main_drecorded.ToLower(cul)=="true"))
 {__main_defaultlabels("true");
 result=(((double.Parse((bText=="")?"0":bText,(IFormatProvider)(cul)))*(double.Parse((dText=="")?"0":dText,(IFormatProvider)(cul)))).ToString((IFormatProvider)(cul)));
 result=(((double.Parse((result=="")?"0":result,(IFormatProvider)(cul)))/(2)).ToString((IFormatProvider)(cul)));
@@ -1436,10 +1436,10 @@ var__main_calculationperformed="true"
 ;
 }
 else
-{if((bool)(((double.Parse((aCount=="")?"0":aCount,(IFormatProvider)(cul)))+(double.Parse((bCount=="")?"0":bCount,(IFormatProvider)(cul)))+(double.Parse((cCount=="")?"0":cCount,(IFormatProvider)(cul)))+(double.Parse((dCount=="")?"0":dCount,(IFormatProvider)(cul)))+(double.Parse((eCount=="")?"0":eCount,(IFormatProvider)(cul))))>1))
+{if(((double.Parse((aCount=="")?"0":aCount,(IFormatProvider)(cul)))+(double.Parse((bCount=="")?"0":bCount,(IFormatProvider)(cul)))+(double.Parse((cCount=="")?"0":cCount,(IFormatProvider)(cul)))+(double.Parse((dCount=="")?"0":dCount,(IFormatProvider)(cul)))+(double.Parse((eCount=="")?"0":eCount,(IFormatProvider)(cul))))>1)
 {__main_directionslabel.Text=(__main_lang("Enter one additional input"));
 }
-else if((bool)((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true") || (var__main_drecorded.ToLower(cul)=="true")))
+else if((var__main_arecorded.ToLower(cul)=="true") || (var__main_brecorded.ToLower(cul)=="true") || (var__main_crecorded.ToLower(cul)=="true") || (var__main_drecorded.ToLower(cul)=="true"))
 {__main_directionslabel.Text=(__main_lang("Enter two additional inputs"));
 }
 }
