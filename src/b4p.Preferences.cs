@@ -38,9 +38,8 @@ return "";
 private string __main_showformula(){
 
 try{
-// The dialog result is turned into a string and discarded; the call only blocks until OK is
-// pressed.
-MessageBox.Show(var__main_formulatext,__main_lang("Formula"),MessageBoxButtons.OK,MessageBoxIcon.None,MessageBoxDefaultButton.Button1).ToString(b4p.cul);
+// The dialog result is discarded; the call only blocks until OK is pressed.
+MessageBox.Show(var__main_formulatext,__main_lang("Formula"),MessageBoxButtons.OK,MessageBoxIcon.None,MessageBoxDefaultButton.Button1);
 return "";
 }
 catch (Exception exc){
@@ -95,32 +94,14 @@ CEnhancedImage var__main_notificationimage;
 try{
 // If the file is absent, every setting keeps the value it already had. A file with fewer than six
 // lines gives "@eof@" for each missing setting rather than null.
-if (System.IO.File.Exists(System.IO.Path.Combine(b4pdir,"preferences.ini")).ToString(b4p.cul).ToLower(b4p.cul)=="true"){
+if (System.IO.File.Exists(System.IO.Path.Combine(b4pdir,"preferences.ini"))){
 htStreams.Add("_main_c1",new CStreamReader(System.IO.Path.Combine(b4pdir,"preferences.ini"),Encoding.UTF8));
-{
-var __tempVal382=((StreamReader)(htStreams[("_main_c1")])).ReadLine();
-this.var__main_langselected=__tempVal382==null?"@eof@":__tempVal382;
-}
-{
-var __tempVal384=((StreamReader)(htStreams[("_main_c1")])).ReadLine();
-this.var__main_shapeselected=__tempVal384==null?"@eof@":__tempVal384;
-}
-{
-var __tempVal386=((StreamReader)(htStreams[("_main_c1")])).ReadLine();
-this.var__main_degselected=__tempVal386==null?"@eof@":__tempVal386;
-}
-{
-var __tempVal388=((StreamReader)(htStreams[("_main_c1")])).ReadLine();
-this.var__main_idno=__tempVal388==null?"@eof@":__tempVal388;
-}
-{
-var __tempVal390=((StreamReader)(htStreams[("_main_c1")])).ReadLine();
-this.var__main_notifylook=__tempVal390==null?"@eof@":__tempVal390;
-}
-{
-var __tempVal392=((StreamReader)(htStreams[("_main_c1")])).ReadLine();
-this.var__main_notifytext=__tempVal392==null?"@eof@":__tempVal392;
-}
+this.var__main_langselected=((StreamReader)(htStreams[("_main_c1")])).ReadLine()??"@eof@";
+this.var__main_shapeselected=((StreamReader)(htStreams[("_main_c1")])).ReadLine()??"@eof@";
+this.var__main_degselected=((StreamReader)(htStreams[("_main_c1")])).ReadLine()??"@eof@";
+this.var__main_idno=((StreamReader)(htStreams[("_main_c1")])).ReadLine()??"@eof@";
+this.var__main_notifylook=((StreamReader)(htStreams[("_main_c1")])).ReadLine()??"@eof@";
+this.var__main_notifytext=((StreamReader)(htStreams[("_main_c1")])).ReadLine()??"@eof@";
 // The stream is closed and removed from htStreams so that a later read or save can add the
 // "_main_c1" key again. Without the removal, htStreams.Add would throw on the duplicate key.
 if (htStreams.ContainsKey("_main_c1")){
@@ -140,7 +121,7 @@ htControls.Remove(var__main_notifytimer.name);
 htControls.Add(var__main_notifytimer.name,var__main_notifytimer);
 var__main_notifytimer.AddEvents();
 ((CEnhancedTimer)(htControls["__main_notifytimer"])).Interval=2000;
-((CEnhancedTimer)(htControls["__main_notifytimer"])).Enabled=Boolean.Parse("true".ToLower(b4p.cul));
+((CEnhancedTimer)(htControls["__main_notifytimer"])).Enabled=true;
 }
 else {
 var__main_calc=Other.FixRuntimeControlName("Calc","main").ToLower(b4p.cul);
@@ -157,15 +138,15 @@ htControls.Remove(var__main_notificationimage.name);
 htControls.Add(var__main_notificationimage.name,var__main_notificationimage);
 var__main_notificationimage.AddEvents();
 ((CEnhancedImage)(htControls["__main_notificationimage"])).MyImageMode="cstretchimage";
-((CEnhancedImage)(htControls["__main_notificationimage"])).MyBitmap=this.Other.GetBitmapFromString(((string[])(var__main_images))[(int)(25)]??"");
+((CEnhancedImage)(htControls["__main_notificationimage"])).MyBitmap=this.Other.GetBitmapFromString(((string[])(var__main_images))[25]??"");
 ((CEnhancedImage)(htControls["__main_notificationimage"])).BringToFront();
 }
 // An id of a single space is taken as never assigned. A new one is built from the current time as
 // yyMMdd followed by HHmmss on a 24-hour clock, 12 digits in all.
 if (LCompareEqual(var__main_idno," ")){
 var__main_date=(DateTime.Now.Ticks).ToString(b4p.cul);
-dateFormat="yymmdd".ToLower(cul).Replace("m","M");
-timeFormat="HHmmss".Replace("M","m").Replace("S","s").Replace("T","t");
+dateFormat="yyMMdd";
+timeFormat="HHmmss";
 var__main_idno=(new DateTime((long)((((var__main_date!="")?double.Parse(var__main_date,b4p.cul):0)))).ToString(dateFormat,b4p.cul)+new DateTime((long)((((var__main_date!="")?double.Parse(var__main_date,b4p.cul):0)))).ToString(timeFormat,b4p.cul));
 }
 __main_lang_read(var__main_langselected);
@@ -193,7 +174,6 @@ string var__main_langindex="";
 string var__main_i="";
 double var__main_for_finish;
 double var__main_for_step;
-string var__main_5=null;
 try{
 // Slot 0 of the combobox is always English, so an English file is not added again. The saved
 // language is selected at the index where its name stands. If no .lng files exist, the loop never
@@ -202,7 +182,7 @@ var__main_langindex="0";
 this.var__main_ignorelang="true";
 ((ArrayList)(htControls["__main_langfiles"])).Clear();
 __main_langcombobox.Items.Clear();
-this.Other.FileSearch("__main_langfiles",this.b4pdir,"*.lng").ToString(b4p.cul);
+this.Other.FileSearch("__main_langfiles",this.b4pdir,"*.lng");
 __main_langcombobox.Items.Add("English");
 var__main_i="0";
 // The bound is Count-1, so an empty list makes the finish -1 and the loop body is skipped.
@@ -210,22 +190,18 @@ var__main_for_finish=((ArrayList)(htControls["__main_langfiles"])).Count-1;
 var__main_for_step=((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0);
 while((var__main_for_step<=var__main_for_finish)) {
 this.var__main_path=((ArrayList)(htControls["__main_langfiles"]))[(int)(((var__main_i!="")?double.Parse(var__main_i,b4p.cul):0))].ToString().Split(("\\/").ToCharArray());
-{
 // Keeps only the file name after the last backslash or slash, then strips ".lng" from it to get the
 // language name.
-var __tempVal402=((string[])(var__main_path))[(int)(((((Array)(var__main_path)).GetLength(0))-1))];
-var__main_filename=__tempVal402==null?"":__tempVal402;
-}
+var__main_filename=((string[])(var__main_path))[((Array)(var__main_path)).GetLength(0)-1]??"";
 var__main_langname=var__main_filename;
 var__main_langname=var__main_langname.Replace(".lng","");
 if (!LCompareEqual(var__main_langname,"English")){
 __main_langcombobox.Items.Add(var__main_langname);
 }
-if (CompareEqual(var__main_langselected,var__main_langname)==true){
+if (CompareEqual(var__main_langselected,var__main_langname)){
 var__main_langindex=__main_langcombobox.Items.IndexOf(var__main_langname).ToString(b4p.cul);
 }
-var__main_5=(var__main_for_step+=1).ToString(b4p.cul);
-var__main_i=var__main_5;
+var__main_i=(var__main_for_step+=1).ToString(b4p.cul);
 }
 __main_langcombobox.SelectedIndex=(int)(((var__main_langindex!="")?double.Parse(var__main_langindex,b4p.cul):0));
 return "";
@@ -239,7 +215,7 @@ private string __main_cinput_gotfocus(){
 try{
 // Entering a field that has no recorded value after a calculation clears the window, so the new
 // input starts a fresh calculation.
-if ((var__main_crecorded.ToLower(b4p.cul)!="true").ToString(b4p.cul).ToLower(b4p.cul).ToLower(b4p.cul)=="true"&&var__main_calculationperformed.ToLower(b4p.cul)=="true"){
+if (var__main_crecorded.ToLower(b4p.cul)!="true"&&var__main_calculationperformed.ToLower(b4p.cul)=="true"){
 __main_clearwindow();
 }
 var__main_afocus="false";
@@ -256,7 +232,7 @@ return "";
 private string __main_binput_gotfocus(){
 
 try{
-if ((var__main_brecorded.ToLower(b4p.cul)!="true").ToString(b4p.cul).ToLower(b4p.cul).ToLower(b4p.cul)=="true"&&var__main_calculationperformed.ToLower(b4p.cul)=="true"){
+if (var__main_brecorded.ToLower(b4p.cul)!="true"&&var__main_calculationperformed.ToLower(b4p.cul)=="true"){
 __main_clearwindow();
 }
 var__main_afocus="false";
@@ -312,13 +288,13 @@ try{
 // radians is checked.
 if (var__main_degselected.ToLower(b4p.cul)=="true"){
 __main_deglabel.Text=__main_lang("deg");
-__main_degreesmenu.Checked=Boolean.Parse("true".ToLower(b4p.cul));
-__main_radiansmenu.Checked=Boolean.Parse("false".ToLower(b4p.cul));
+__main_degreesmenu.Checked=true;
+__main_radiansmenu.Checked=false;
 }
 else {
 __main_deglabel.Text=__main_lang("rad");
-__main_radiansmenu.Checked=Boolean.Parse("true".ToLower(b4p.cul));
-__main_degreesmenu.Checked=Boolean.Parse("false".ToLower(b4p.cul));
+__main_radiansmenu.Checked=true;
+__main_degreesmenu.Checked=false;
 }
 // The result is recomputed so that a shown answer follows the newly chosen unit. Before any
 // calculation, nothing is recomputed.
@@ -371,7 +347,7 @@ return "";
 private string __main_einput_gotfocus(){
 
 try{
-if ((var__main_erecorded.ToLower(b4p.cul)!="true").ToString(b4p.cul).ToLower(b4p.cul).ToLower(b4p.cul)=="true"&&var__main_calculationperformed.ToLower(b4p.cul)=="true"){
+if (var__main_erecorded.ToLower(b4p.cul)!="true"&&var__main_calculationperformed.ToLower(b4p.cul)=="true"){
 __main_clearwindow();
 }
 var__main_afocus="false";
@@ -403,7 +379,7 @@ private string __main_notifyrequest_response(){
 
 try{
 // Only code 200 counts as success. Any other code falls back to the saved notification text.
-if (__main_notifyrequest.ResponseCode.ToString(b4p.cul)=="200"){
+if (__main_notifyrequest.ResponseCode==200){
 __main_notifyresponse.Value=__main_notifyrequest.AsyncResponse;
 __main_notifyresponse.GetAsyncString();
 }
@@ -420,7 +396,7 @@ private string __main_request_response(){
 
 try{
 // Any code other than 200 shows the not-sent message in the current language.
-if (__main_request.ResponseCode.ToString(b4p.cul)=="200"){
+if (__main_request.ResponseCode==200){
 __main_response.Value=__main_request.AsyncResponse;
 __main_response.GetAsyncString();
 }
