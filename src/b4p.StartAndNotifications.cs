@@ -103,8 +103,8 @@ namespace Dbasic
 				// Degrees to radians in two steps, with a round trip through text using cul after
 				// each. An empty string counts as 0. Example: "90" becomes 282.743338823081 after
 				// multiplying, then 1.5707963267949 after dividing by 180.
-				var__main_tobechanged = ((var__main_tobechanged==""?(double)(0):double.Parse(var__main_tobechanged, cul))*3.14159265358979).ToString(cul);
-				var__main_tobechanged = ((var__main_tobechanged==""?(double)(0):double.Parse(var__main_tobechanged, cul))/180).ToString(cul);
+				var__main_tobechanged = ((var__main_tobechanged==""?0:double.Parse(var__main_tobechanged, cul))*3.14159265358979).ToString(cul);
+				var__main_tobechanged = ((var__main_tobechanged==""?0:double.Parse(var__main_tobechanged, cul))/180).ToString(cul);
 				return var__main_tobechanged;
 			}
 			catch(Exception exc)
@@ -132,19 +132,17 @@ namespace Dbasic
 		
 		string __main_binputchanged_newevent()
 		{
-			string CEV_cursor = "";
 			try
 			{
 				// This handler only reacts while var__main_bfocus is "true". Text set by code
 				// while the box is not focused does not trigger a recalculation.
-				if ((!(var__main_bfocus.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_bfocus.ToLower(cul) != "true")
 				{
 					return "";
 				}
 				// The cursor position is read and written back unchanged, so the caret stays where
 				// the user left it.
-				CEV_cursor = __main_binput.SelectionStart.ToString(cul);
-				__main_binput.SelectionStart = (int)((CEV_cursor=="")?(double)(0):double.Parse(CEV_cursor, cul));
+				__main_binput.SelectionStart = __main_binput.SelectionStart;
 				// IsNumber is checked first, and the && stops double.Parse from running on text
 				// that is not numeric. Zero, negative or non-numeric input marks this field as not
 				// recorded and resets the labels instead of calculating.
@@ -204,7 +202,7 @@ namespace Dbasic
 				// When the ignore flag is "true", one selection change is skipped and the flag is
 				// then always reset. Code that sets the combo box itself should raise the flag
 				// first, so the language is not read again.
-				if ((!(var__main_ignorelang.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_ignorelang.ToLower(cul) != "true")
 				{
 					var__main_langselected = var__main_value;
 					__main_lang_read(var__main_langselected);
@@ -237,10 +235,10 @@ namespace Dbasic
 		
 		string __main_runningtotal(string var__main_tobechanged)
 		{
-			// The dialog result is converted to text but not used. The method always returns "".
+			// The method always returns "".
 			try
 			{
-				((int)(MessageBox.Show(var__main_tobechanged, __main_lang("Total Area"), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1))).ToString(cul);
+				MessageBox.Show(var__main_tobechanged, __main_lang("Total Area"), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 				return "";
 			}
 			catch(Exception exc)
@@ -295,7 +293,7 @@ namespace Dbasic
 					// Shape codes below 2 get the "C" label and all others get "P". An empty code
 					// parses as 0 and so also gets "C". Example: shape "1" with value 12.3 gives C
 					// ≈ 12.3, and shape "20" gives P = 12.3.
-					if ((var__main_shapeselected==""?(double)(0):double.Parse(var__main_shapeselected, cul)) < 2)
+					if ((var__main_shapeselected==""?0:double.Parse(var__main_shapeselected, cul)) < 2)
 					{
 						var__main_answer = __main_lang("C") + var__main_answer;
 					}
@@ -416,15 +414,13 @@ namespace Dbasic
 		
 		string __main_ainputchanged_newevent()
 		{
-			string CEV_cursor = "";
 			try
 			{
-				if ((!(var__main_afocus.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_afocus.ToLower(cul) != "true")
 				{
 					return "";
 				}
-				CEV_cursor = __main_ainput.SelectionStart.ToString(cul);
-				__main_ainput.SelectionStart = (int)((CEV_cursor=="")?(double)(0):double.Parse(CEV_cursor, cul));
+				__main_ainput.SelectionStart = __main_ainput.SelectionStart;
 				if ((Other.IsNumber(__main_ainput.Text) == "true" && double.Parse(__main_ainput.Text, cul) > 0))
 				{
 					var__main_arecorded = "true";
@@ -458,28 +454,28 @@ namespace Dbasic
 					{
 						case "1":
 						{
-							__main_cinput.Visible = bool.Parse("true".ToLower(cul));
-							__main_clabel.Visible = bool.Parse("true".ToLower(cul));
+							__main_cinput.Visible = true;
+							__main_clabel.Visible = true;
 							matched = true;
 							break;
 						}
 						case "2":
 						{
-							__main_cinput.Visible = bool.Parse("true".ToLower(cul));
-							__main_clabel.Visible = bool.Parse("true".ToLower(cul));
-							__main_dinput.Visible = bool.Parse("true".ToLower(cul));
-							__main_dlabel.Visible = bool.Parse("true".ToLower(cul));
+							__main_cinput.Visible = true;
+							__main_clabel.Visible = true;
+							__main_dinput.Visible = true;
+							__main_dlabel.Visible = true;
 							matched = true;
 							break;
 						}
 						case "3":
 						{
-							__main_cinput.Visible = bool.Parse("true".ToLower(cul));
-							__main_clabel.Visible = bool.Parse("true".ToLower(cul));
-							__main_dinput.Visible = bool.Parse("true".ToLower(cul));
-							__main_dlabel.Visible = bool.Parse("true".ToLower(cul));
-							__main_einput.Visible = bool.Parse("true".ToLower(cul));
-							__main_elabel.Visible = bool.Parse("true".ToLower(cul));
+							__main_cinput.Visible = true;
+							__main_clabel.Visible = true;
+							__main_dinput.Visible = true;
+							__main_dlabel.Visible = true;
+							__main_einput.Visible = true;
+							__main_elabel.Visible = true;
 							matched = true;
 							break;
 						}
@@ -519,23 +515,23 @@ namespace Dbasic
 				}
 				// Only fields not marked as recorded (valid and positive) are cleared. Valid
 				// entries are kept.
-				if ((!(var__main_arecorded.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_arecorded.ToLower(cul) != "true")
 				{
 					__main_ainput.Text = "";
 				}
-				if ((!(var__main_brecorded.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_brecorded.ToLower(cul) != "true")
 				{
 					__main_binput.Text = "";
 				}
-				if ((!(var__main_crecorded.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_crecorded.ToLower(cul) != "true")
 				{
 					__main_cinput.Text = "";
 				}
-				if ((!(var__main_drecorded.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_drecorded.ToLower(cul) != "true")
 				{
 					__main_dinput.Text = "";
 				}
-				if ((!(var__main_erecorded.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_erecorded.ToLower(cul) != "true")
 				{
 					__main_einput.Text = "";
 				}
@@ -580,15 +576,13 @@ namespace Dbasic
 		
 		string __main_einputchanged_newevent()
 		{
-			string CEV_cursor = "";
 			try
 			{
-				if ((!(var__main_efocus.ToLower(cul) == "true")).ToString(cul).ToLower(cul).ToLower(cul) == "true")
+				if (var__main_efocus.ToLower(cul) != "true")
 				{
 					return "";
 				}
-				CEV_cursor = __main_einput.SelectionStart.ToString(cul);
-				__main_einput.SelectionStart = (int)((CEV_cursor=="")?(double)(0):double.Parse(CEV_cursor, cul));
+				__main_einput.SelectionStart = __main_einput.SelectionStart;
 				if ((Other.IsNumber(__main_einput.Text) == "true" && double.Parse(__main_einput.Text, cul) > 0))
 				{
 					var__main_erecorded = "true";
@@ -633,7 +627,7 @@ namespace Dbasic
 				// The request body is written through this stream before GetAsyncResponse is
 				// called. The response object and its Stream handler are also set up before that
 				// call, so the reply has a handler waiting.
-				__main_notifystream = new BinaryFile.BinaryFile(__main_notifyrequest.GetStream(), bool.Parse("true".ToLower(cul)));
+				__main_notifystream = new BinaryFile.BinaryFile(__main_notifyrequest.GetStream(), true);
 				htControls["__main_notifystream"] = __main_notifystream;
 				EnhancedControls.CEnhancedObject.htObjectNames[__main_notifystream] = "__main_notifystream";
 				var__main_device = "PC";
@@ -644,7 +638,7 @@ namespace Dbasic
 				// The form body sends the language, version, id, hardware ("WM" when cPPC is
 				// "true", otherwise "PC") and screen size. The values are not URL-encoded.
 				var__main_data = "lang=" + var__main_langselected + "&v=" + var__main_versionno + "&id=" + var__main_idno + "&hw=" + var__main_device + "&width=" + screenX.ToString(cul) + "&height=" + screenY.ToString(cul);
-				((BinaryFile.BinaryFile)(htControls["__main_notifystream"])).WriteBytes(((BinaryFile.BinaryFile)(htControls["__main_notifystream"])).StringToBytes(var__main_data));
+				__main_notifystream.WriteBytes(__main_notifystream.StringToBytes(var__main_data));
 				if (htControls["__main_notifyresponse"] != null)
 				{
 					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_notifyresponse"]);
@@ -702,7 +696,7 @@ namespace Dbasic
 				obj__main_logoaboutimage.AddEvents();
 				((EnhancedControls.CEnhancedImage)(this.htControls["__main_logoaboutimage"])).MyImageMode = "cstretchimage";
 				((EnhancedControls.CEnhancedImage)(this.htControls["__main_logoaboutimage"])).MyBitmap = Other.GetBitmapFromString(((string[])var__main_images)[24] == null?"":((string[])var__main_images)[24]);
-				((EnhancedControls.CEnhancedTimer)(this.htControls["__main_notifytimer"])).Enabled = bool.Parse("false".ToLower(cul));
+				((EnhancedControls.CEnhancedTimer)(this.htControls["__main_notifytimer"])).Enabled = false;
 				return "";
 			}
 			catch(Exception exc)
@@ -771,7 +765,7 @@ namespace Dbasic
 				{
 					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_ainputobj"]);
 				}
-				__main_ainputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
+				__main_ainputobj = new Door.Object(false);
 				htControls["__main_ainputobj"] = __main_ainputobj;
 				EnhancedControls.CEnhancedObject.htObjectNames[__main_ainputobj] = "__main_ainputobj";
 				__main_ainputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "aInput")));
@@ -787,7 +781,7 @@ namespace Dbasic
 				{
 					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_binputobj"]);
 				}
-				__main_binputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
+				__main_binputobj = new Door.Object(false);
 				htControls["__main_binputobj"] = __main_binputobj;
 				EnhancedControls.CEnhancedObject.htObjectNames[__main_binputobj] = "__main_binputobj";
 				__main_binputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "bInput")));
@@ -803,7 +797,7 @@ namespace Dbasic
 				{
 					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_cinputobj"]);
 				}
-				__main_cinputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
+				__main_cinputobj = new Door.Object(false);
 				htControls["__main_cinputobj"] = __main_cinputobj;
 				EnhancedControls.CEnhancedObject.htObjectNames[__main_cinputobj] = "__main_cinputobj";
 				__main_cinputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "cInput")));
@@ -819,7 +813,7 @@ namespace Dbasic
 				{
 					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_dinputobj"]);
 				}
-				__main_dinputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
+				__main_dinputobj = new Door.Object(false);
 				htControls["__main_dinputobj"] = __main_dinputobj;
 				EnhancedControls.CEnhancedObject.htObjectNames[__main_dinputobj] = "__main_dinputobj";
 				__main_dinputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "dInput")));
@@ -835,7 +829,7 @@ namespace Dbasic
 				{
 					EnhancedControls.CEnhancedObject.htObjectNames.Remove(htControls["__main_einputobj"]);
 				}
-				__main_einputobj = new Door.Object(bool.Parse("false".ToLower(cul)));
+				__main_einputobj = new Door.Object(false);
 				htControls["__main_einputobj"] = __main_einputobj;
 				EnhancedControls.CEnhancedObject.htObjectNames[__main_einputobj] = "__main_einputobj";
 				__main_einputobj.FromControl(((Control)EnhancedControls.CEnhancedObject.GetControlStringOrRef("main", "eInput")));
@@ -859,7 +853,7 @@ namespace Dbasic
 				__main_populate_images();
 				__main_iniread();
 				// The right edge image is placed 10 pixels in from the right side of the screen.
-				__main_rightedgeimage.Left = (int)((screenX-10)*1);
+				__main_rightedgeimage.Left = screenX-10;
 				__main_calc.show();
 				__main_ainput.Focus();
 				if (htControls["__main_flb"] != null)

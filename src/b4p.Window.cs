@@ -20,7 +20,7 @@ namespace Dbasic
                var__main_images = new String[]{"qvga/Acute.png","qvga/Circle.png","qvga/Cycloid.png","qvga/Ellipse.png","qvga/Hexagon.png","qvga/Hyperbola.png","qvga/Obtuse.png","qvga/Octagon.png","qvga/Parabola.png","qvga/Parallelogram.png","qvga/Pentagon.png","qvga/Polygon.png","qvga/Rectangle.png","qvga/Right.png","qvga/Ring.png","qvga/Ring-Sector.png","qvga/Sector.png","qvga/Segment.png","qvga/Square.png","qvga/Trapezium.png","qvga/Trapezoid.png","qvga/Logo.png","qvga/Background.png","qvga/Panel.png","qvga/Icon.png","qvga/Notification.png"};
                // Screens scaled above 1.5 take the vga set. The array has the same length and
                // order as the qvga set, so every index stays valid.
-               if (System.Convert.ToDouble(scaleX) > 1.50d)
+               if (scaleX > 1.50d)
                   {
                   var__main_images = new String[]{"vga/Acute.png","vga/Circle.png","vga/Cycloid.png","vga/Ellipse.png","vga/Hexagon.png","vga/Hyperbola.png","vga/Obtuse.png","vga/Octagon.png","vga/Parabola.png","vga/Parallelogram.png","vga/Pentagon.png","vga/Polygon.png","vga/Rectangle.png","vga/Right.png","vga/Ring.png","vga/Ring-Sector.png","vga/Sector.png","vga/Segment.png","vga/Square.png","vga/Trapezium.png","vga/Trapezoid.png","vga/Logo.png","vga/Background.png","vga/Panel.png","vga/Icon.png","vga/Notification.png"};
                   }
@@ -71,9 +71,7 @@ namespace Dbasic
                // When d holds no accepted value and a result is already shown, focusing d clears
                // every input, so a new entry starts from a blank window. When d holds an accepted
                // value, the other inputs are left as they are.
-               if ((bool.Parse(((!(var__main_drecorded.ToLower(cul) ==
-"true"))).ToString(cul))).ToString(cul).ToLower(cul) == "true" &&
-var__main_calculationperformed.ToLower(cul) == "true")
+               if (var__main_drecorded.ToLower(cul) != "true" && var__main_calculationperformed.ToLower(cul) == "true")
                   {
                   this.__main_clearwindow();
                   }
@@ -153,13 +151,13 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                   {
                   // The loop goes through every row of the 2D table. It returns the first match,
                   // so if a key appears twice only the earlier row is used.
-                  for(double var__main_i = 0;var__main_i<=(System.Convert.ToDouble(((Array)var__main_langarray).GetLength(0))-1d);var__main_i = var__main_i+1)
+                  for(int var__main_i = 0;var__main_i<((Array)var__main_langarray).GetLength(0);var__main_i = var__main_i+1)
                      {
                      // A null cell is read as an empty string, so an empty row never matches a
                      // real word and never throws.
-                     if (CompareEqual(var__main_word,((String[,])var__main_langarray)[System.Convert.ToInt32(var__main_i), 0] ?? ""))
+                     if (CompareEqual(var__main_word,((String[,])var__main_langarray)[var__main_i, 0] ?? ""))
                         {
-                        return (((String[,])var__main_langarray)[System.Convert.ToInt32(var__main_i), 1] ?? "");
+                        return (((String[,])var__main_langarray)[var__main_i, 1] ?? "");
                         }
                      }
                   }
@@ -184,35 +182,35 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                // Every control is first reset to the state with two inputs and no checked menu.
                // Each case below then turns on only what its shape needs, so a shape chosen
                // earlier leaves nothing visible or checked behind.
-               this.__main_ainput.Visible = bool.Parse("true".ToLower(cul));
-               this.__main_cinput.Visible = bool.Parse("false".ToLower(cul));
-               this.__main_clabel.Visible = bool.Parse("false".ToLower(cul));
-               this.__main_dinput.Visible = bool.Parse("false".ToLower(cul));
-               this.__main_dlabel.Visible = bool.Parse("false".ToLower(cul));
-               this.__main_einput.Visible = bool.Parse("false".ToLower(cul));
-               this.__main_elabel.Visible = bool.Parse("false".ToLower(cul));
-               this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-               this.__main_circlemenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_ellipsemenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_sectormenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_segmentmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_ringmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_ringsectormenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_hyperbolamenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_parabolamenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_cycloidmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_squaremenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_rectanglemenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_parallelogrammenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_trapezoidmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_trapeziummenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_pentagonmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_hexagonmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_octagonmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_polygonmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_rightmenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_acutemenu.Checked = bool.Parse("false".ToLower(cul));
-               this.__main_obtusemenu.Checked = bool.Parse("false".ToLower(cul));
+               this.__main_ainput.Visible = true;
+               this.__main_cinput.Visible = false;
+               this.__main_clabel.Visible = false;
+               this.__main_dinput.Visible = false;
+               this.__main_dlabel.Visible = false;
+               this.__main_einput.Visible = false;
+               this.__main_elabel.Visible = false;
+               this.__main_deglabel.Visible = false;
+               this.__main_circlemenu.Checked = false;
+               this.__main_ellipsemenu.Checked = false;
+               this.__main_sectormenu.Checked = false;
+               this.__main_segmentmenu.Checked = false;
+               this.__main_ringmenu.Checked = false;
+               this.__main_ringsectormenu.Checked = false;
+               this.__main_hyperbolamenu.Checked = false;
+               this.__main_parabolamenu.Checked = false;
+               this.__main_cycloidmenu.Checked = false;
+               this.__main_squaremenu.Checked = false;
+               this.__main_rectanglemenu.Checked = false;
+               this.__main_parallelogrammenu.Checked = false;
+               this.__main_trapezoidmenu.Checked = false;
+               this.__main_trapeziummenu.Checked = false;
+               this.__main_pentagonmenu.Checked = false;
+               this.__main_hexagonmenu.Checked = false;
+               this.__main_octagonmenu.Checked = false;
+               this.__main_polygonmenu.Checked = false;
+               this.__main_rightmenu.Checked = false;
+               this.__main_acutemenu.Checked = false;
+               this.__main_obtusemenu.Checked = false;
                bool __main_exitwhile = false;
                // The shape codes are grouped by tens: 0–5 are round shapes, 10–12 are curves,
                // 20–24 are four-sided shapes, 30–33 are regular polygons and 40–42 are triangles.
@@ -226,29 +224,29 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                   {
                   if (__main_shapevalue == "0")
                      {
-                     this.__main_circlemenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_circlemenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[1]);
                      this.__main_alabel.Text = "r";
                      this.__main_blabel.Text = "d";
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter either input");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "1")
                      {
-                     this.__main_ellipsemenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_ellipsemenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[3]);
                      this.__main_alabel.Text = "a";
                      this.__main_blabel.Text = "b";
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter both inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "2")
                      {
-                     this.__main_sectormenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_sectormenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[16]);
                      this.__main_alabel.Text = "L";
                      this.__main_blabel.Text = "r";
@@ -259,14 +257,14 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                      this.__main_showinputs("1");
                      // The angle φ is given in degrees, so the degree label is shown only for
                      // shapes that have an angle input.
-                     this.__main_deglabel.Visible = bool.Parse("true".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = true;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any two inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "3")
                      {
-                     this.__main_segmentmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_segmentmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[17]);
                      this.__main_alabel.Text = "L";
                      this.__main_blabel.Text = "r";
@@ -274,124 +272,124 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                      this.__main_dlabel.Text = "c";
                      this.__main_elabel.Text = "h";
                      this.__main_showinputs("3");
-                     this.__main_deglabel.Visible = bool.Parse("true".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = true;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any two inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "4")
                      {
-                     this.__main_ringmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_ringmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[14]);
                      this.__main_alabel.Text = "r";
                      this.__main_blabel.Text = "R";
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
                      // Ring, hyperbola, parabola, cycloid, parallelogram and trapezoid/trapezium
                      // hide the perimeter label. Only area applies to them here.
-                     this.__main_perimeterlabel.Visible = bool.Parse("false".ToLower(cul));
+                     this.__main_perimeterlabel.Visible = false;
                      this.__main_directionslabel.Text = this.__main_lang("Enter both inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "5")
                      {
-                     this.__main_ringsectormenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_ringsectormenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[15]);
                      this.__main_alabel.Text = "r";
                      this.__main_blabel.Text = "R";
                      this.__main_clabel.Text = "φ";
                      this.__main_showinputs("1");
-                     this.__main_deglabel.Visible = bool.Parse("true".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = true;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter all three inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "10")
                      {
-                     this.__main_hyperbolamenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_hyperbolamenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[5]);
                      this.__main_alabel.Text = "a";
                      this.__main_blabel.Text = "b";
                      this.__main_clabel.Text = "x";
                      this.__main_dlabel.Text = "y";
                      this.__main_showinputs("2");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("false".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = false;
                      this.__main_directionslabel.Text = this.__main_lang("Enter all four inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "11")
                      {
-                     this.__main_parabolamenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_parabolamenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[8]);
                      this.__main_alabel.Text = "x";
                      this.__main_blabel.Text = "y";
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("false".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = false;
                      this.__main_directionslabel.Text = this.__main_lang("Enter both inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "12")
                      {
-                     this.__main_cycloidmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_cycloidmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[2]);
                      this.__main_alabel.Text = "L";
                      this.__main_blabel.Text = "r";
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("false".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = false;
                      this.__main_directionslabel.Text = this.__main_lang("Enter either input");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "20")
                      {
-                     this.__main_squaremenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_squaremenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[18]);
                      this.__main_alabel.Text = "s";
                      this.__main_blabel.Text = "d";
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter either input");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "21")
                      {
-                     this.__main_rectanglemenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_rectanglemenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[12]);
                      this.__main_alabel.Text = "a";
                      this.__main_blabel.Text = "b";
                      this.__main_clabel.Text = "d";
                      this.__main_showinputs("1");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any two inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "22")
                      {
-                     this.__main_parallelogrammenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_parallelogrammenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[9]);
                      this.__main_alabel.Text = "b";
                      this.__main_blabel.Text = "h";
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("false".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = false;
                      this.__main_directionslabel.Text = this.__main_lang("Enter both inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "23")
                      {
-                     this.__main_trapezoidmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_trapezoidmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[20]);
                      this.__main_alabel.Text = "a";
                      this.__main_blabel.Text = "b";
                      this.__main_clabel.Text = "h";
                      this.__main_showinputs("1");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("false".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = false;
                      this.__main_directionslabel.Text = this.__main_lang("Enter all three inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "24")
                      {
-                     this.__main_trapeziummenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_trapeziummenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[19]);
                      this.__main_alabel.Text = "a";
                      this.__main_blabel.Text = "b";
@@ -399,61 +397,61 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                      this.__main_dlabel.Text = "h";
                      this.__main_elabel.Text = "H";
                      this.__main_showinputs("3");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("false".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = false;
                      this.__main_directionslabel.Text = this.__main_lang("Enter all five inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "30")
                      {
-                     this.__main_pentagonmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_pentagonmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[10]);
                      this.__main_alabel.Text = "r";
                      this.__main_blabel.Text = "R";
                      this.__main_clabel.Text = "s";
                      this.__main_showinputs("1");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any one input");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "31")
                      {
-                     this.__main_hexagonmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_hexagonmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[4]);
                      this.__main_alabel.Text = "r";
                      this.__main_blabel.Text = "R";
                      this.__main_clabel.Text = "s";
                      this.__main_showinputs("1");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any one input");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "32")
                      {
-                     this.__main_octagonmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_octagonmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[7]);
                      this.__main_alabel.Text = "r";
                      this.__main_blabel.Text = "R";
                      this.__main_clabel.Text = "s";
                      this.__main_showinputs("1");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any one input");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "33")
                      {
-                     this.__main_polygonmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_polygonmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[11]);
                      this.__main_alabel.Text = "r";
                      this.__main_blabel.Text = "R";
                      this.__main_clabel.Text = "s";
                      this.__main_dlabel.Text = "n";
                      this.__main_showinputs("2");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      // The hint is made from three translated pieces joined with fixed text, so
                      // word order stays English in every language.
                      this.__main_directionslabel.Text = __main_lang("Enter") + " n(# " + __main_lang("of sides") + ") + " + __main_lang("any one input");
@@ -461,42 +459,42 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                      }
                   else if (__main_shapevalue == "40")
                      {
-                     this.__main_rightmenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_rightmenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[13]);
                      this.__main_alabel.Text = "a";
                      this.__main_blabel.Text = "b";
                      this.__main_clabel.Text = "c";
                      this.__main_showinputs("1");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any two inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "41")
                      {
-                     this.__main_acutemenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_acutemenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[0]);
                      this.__main_alabel.Text = "a";
                      this.__main_blabel.Text = "b";
                      this.__main_clabel.Text = "c";
                      this.__main_dlabel.Text = "h";
                      this.__main_showinputs("2");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any three inputs");
                      __main_exitwhile = true;
                      }
                   else if (__main_shapevalue == "42")
                      {
-                     this.__main_obtusemenu.Checked = bool.Parse("true".ToLower(cul));
+                     this.__main_obtusemenu.Checked = true;
                      this.__main_shapeimage.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[6]);
                      this.__main_alabel.Text = "a";
                      this.__main_blabel.Text = "b";
                      this.__main_clabel.Text = "c";
                      this.__main_dlabel.Text = "h";
                      this.__main_showinputs("2");
-                     this.__main_deglabel.Visible = bool.Parse("false".ToLower(cul));
-                     this.__main_perimeterlabel.Visible = bool.Parse("true".ToLower(cul));
+                     this.__main_deglabel.Visible = false;
+                     this.__main_perimeterlabel.Visible = true;
                      this.__main_directionslabel.Text = this.__main_lang("Enter any three inputs");
                      __main_exitwhile = true;
                      }
@@ -529,7 +527,7 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                {
                // The check looks for a fixed English phrase in the reply. IndexOf returns -1 when
                // the phrase is missing, so a match anywhere, position 0 included, is a failure.
-               if (System.Convert.ToDouble(this.__main_response.AsyncString.IndexOf("problem sending your request", 0)) >= 0d)
+               if (this.__main_response.AsyncString.IndexOf("problem sending your request", 0) >= 0)
                   {
                   this.__main_sendlabel.Text = this.__main_lang("Message could not be sent");
                   }
@@ -596,7 +594,7 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                {
                // This keeps the right edge image 10 pixels in from the screen width after a
                // resize.
-               this.__main_rightedgeimage.Left = (int)((screenX-10)*1);
+               this.__main_rightedgeimage.Left = screenX-10;
                this.__main_calc.MyBitmap = this.Other.GetBitmapFromString(((String[])var__main_images)[22]);
                return "";
                }
@@ -616,12 +614,12 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                {
                // The handler returns unless c has focus, so changes made by code, such as
                // clearwindow emptying the text, do not start a calculation.
-               if ((bool.Parse(((!(var__main_cfocus.ToLower(cul) == "true"))).ToString(cul))).ToString(cul).ToLower(cul) == "true")
+               if (var__main_cfocus.ToLower(cul) != "true")
                   {
                   return "";
                   }
                // This sets SelectionStart to its own value, which leaves the caret where it was.
-               __main_cinput.SelectionStart = System.Convert.ToInt32(double.Parse(__main_cinput.SelectionStart.ToString(cul), cul));
+               __main_cinput.SelectionStart = __main_cinput.SelectionStart;
                //input validation
                if (this.Other.IsNumber(__main_cinput.Text) == "true" && double.Parse(__main_cinput.Text, cul) > 0)
                   {
@@ -690,8 +688,7 @@ __main_lang("Trapezium"), __main_lang("Trapezoid")};
                {
                // This follows the rule used by dinput: when a has no accepted value and a result
                // is shown, the window is cleared so the next entry starts blank.
-               if ((bool.Parse(((!(var__main_arecorded.ToLower(cul) ==
-"true"))).ToString(cul))).ToString(cul).ToLower(cul) == "true" && var__main_calculationperformed.ToLower(cul) == "true")
+               if (var__main_arecorded.ToLower(cul) != "true" && var__main_calculationperformed.ToLower(cul) == "true")
                   {
                   this.__main_clearwindow();
                   }
