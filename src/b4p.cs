@@ -434,23 +434,20 @@ namespace Dbasic
 
         private string __main_dinputchanged_newevent()
         {
-            string polysubret = null;
             try
             {
                 // Text changes made while the box does not have focus (for example when the
                 // program fills it) are ignored.
                 if (var__main_dfocus.ToLower(cul) != "true")
                 {
-                    polysubret = "";
-                    return polysubret;
+                    return "";
                 }
 
 
                 //Ensures that the caret will remain in the same position
-                string p = (__main_dinput.SelectionStart).ToString(cul);
                 // The caret position is read back and reassigned unchanged so it stays where the
                 // user typed.
-                __main_dinput.SelectionStart = (int)(p == "" ? 0 : double.Parse(p, cul));
+                __main_dinput.SelectionStart = __main_dinput.SelectionStart;
 
                 // Only a positive number counts as entered; zero, negatives or non-numbers clear
                 // the recorded flag and reset the labels.
@@ -464,9 +461,7 @@ namespace Dbasic
                     var__main_drecorded = "false";
                     __main_defaultlabels("false");
                 }
-                polysubret = "";
-
-                return polysubret;
+                return "";
 
             }
             catch (Exception e) { ShowError(e, "__main_dinputchanged_newevent"); return ""; }
@@ -490,7 +485,6 @@ namespace Dbasic
 
         private string __main_aboutload()
         {
-            string polysubret = null;
             try
             {
 
@@ -517,13 +511,11 @@ namespace Dbasic
                 {
                     __main_notificationslabel.ForeColor = Color.FromArgb(-16777216 + (255 * 65536) + (00 * 256) + 00);
                     __main_notificationslabel.Text = __main_lang("New") + " " + __main_lang("Notification") + ":";
-                    ((EnhancedControls.CEnhancedImage)htControls["__main_notificationimage"]).Visible = bool.Parse("false".ToLower(cul));
+                    ((EnhancedControls.CEnhancedImage)htControls["__main_notificationimage"]).Visible = false;
                     var__main_notifylook = "true";
                 }
                 __main_sendtextbox.Text = "";
-                polysubret = "";
-
-                return polysubret;
+                return "";
             }
             catch (Exception e) { ShowError(e, "__main_aboutload"); return ""; }
 
@@ -568,7 +560,6 @@ namespace Dbasic
 
         private string __main_defaultlabels(string var__main_clearlabel)
         {
-            string polysubret = null;
             try
             {
                 string var__main_formulaarea, var__main_formulaperimeter;
@@ -770,9 +761,7 @@ namespace Dbasic
 
 
                 __main_directionslabel.ForeColor = Color.FromArgb(-16777216 + (00 * 65536) + (00 * 256) + 00);
-                polysubret = "";
-
-                return polysubret;
+                return "";
 
 
             }
@@ -797,7 +786,6 @@ namespace Dbasic
 
         private string __main_lang_read(string var__main_langsel)
         {
-            string polysubret = null;
             string var__main__lang_oneline = "";
             string var__main__lang_cleanline = "";
             string var__main__lang_included = "";
@@ -810,15 +798,14 @@ namespace Dbasic
             {
 
                 var__main__lang_lngfile = var__main_langsel + ".lng";
-                if (System.IO.File.Exists(System.IO.Path.Combine(b4pdir, var__main__lang_lngfile)).ToString(cul).ToLower(cul) == "true")
+                if (System.IO.File.Exists(System.IO.Path.Combine(b4pdir, var__main__lang_lngfile)))
                 {
                     htStreams.Add("_main_c1", new CStreamReader(System.IO.Path.Combine(b4pdir, var__main__lang_lngfile), System.Text.Encoding.UTF8));
 
                     // The file is read line by line and a null from ReadLine is turned into the
                     // "@eof@" marker, so a file whose text line is literally "@eof@" also ends the
                     // read early.
-                    string __var_s = ((System.IO.StreamReader)htStreams["_main_c1"]).ReadLine();
-                    var__main__lang_oneline = __var_s;
+                    var__main__lang_oneline = ((System.IO.StreamReader)htStreams["_main_c1"]).ReadLine();
                     var__main__lang_cleanline = var__main__lang_oneline == null ? "@eof@" : var__main__lang_oneline;
 
                     var__main__lang_counter = "0";
@@ -879,7 +866,6 @@ namespace Dbasic
                 __main_loadinterface();
                 __main_updatemenus();
                 __main_initializewindow();
-                polysubret = "";
             }
             catch (Exception e)
             {
@@ -887,12 +873,11 @@ namespace Dbasic
                 if (htStreams.Contains("_main_c1")) { ((IStream)htStreams["_main_c1"]).Close(); htStreams.Remove("_main_c1"); }
                 ShowError(e, "__main_lang_read"); return "";
             }
-            return polysubret;
+            return "";
         }
 
         private string __main_sendmenu_click()
         {
-            string polysubret = null;
             try
             {
                 string var__main_device;
@@ -919,7 +904,7 @@ namespace Dbasic
                 if (htControls["__main_stream"] != null) CEnhancedObject.htObjectNames.Remove(htControls["__main_stream"]);
                 // The request body is written through this stream before the asynchronous response
                 // is requested.
-                __main_stream = new BinaryFile.BinaryFile(__main_request.GetStream(), bool.Parse("true".ToLower(cul)));
+                __main_stream = new BinaryFile.BinaryFile(__main_request.GetStream(), true);
                 htControls["__main_stream"] = __main_stream;
                 CEnhancedObject.htObjectNames[__main_stream] = "__main_stream";
 
@@ -948,8 +933,7 @@ namespace Dbasic
                 // the message is delivered.
                 __main_request.GetAsyncResponse();
 
-                polysubret = "";
-                return polysubret;
+                return "";
             }
             catch (Exception e) { ShowError(e, "__main_sendmenu_click"); return ""; }
 
