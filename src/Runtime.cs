@@ -17,7 +17,7 @@ namespace Dbasic
     {
     }
 
-    //The type of b4p.numbersCompare, which the program declares and does not call yet
+    //The type of b4p.numbersCompare, which the program declares and never calls
     public class CCompareNumbers
     {
     }
